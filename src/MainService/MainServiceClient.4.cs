@@ -1,53 +1,8 @@
 namespace obnoVik.Client.MainService {
     using System;
     using System.ComponentModel;
-    using System.Windows;
     
     public partial class MainServiceClient : System.ServiceModel.ClientBase<MainService>, MainService {
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetFilmTrailerCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetFilmEnNameCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteUserCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ManualAcceptMailCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ResetPasswordCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> RegistrationCompleted;
-
-        public event System.EventHandler<GetLogsCompletedEventArgs> GetLogsCompleted;
-
-        public event System.EventHandler<GetAllRolesCompletedEventArgs> GetAllRolesCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetIsEnabledCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> RoleChangeCompleted;
-
-        public event System.EventHandler<GetUserCompletedEventArgs> GetUserCompleted;
-
-        public event System.EventHandler<SearchUserCompletedEventArgs> SearchUserCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteFilmCompleted;
-
-        public event System.EventHandler<GetFreeFilesCompletedEventArgs> GetFreeFilesCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteFileCompleted;
-
-        public event System.EventHandler<GetPhotosCompletedEventArgs> GetPhotosCompleted;
-
-        /// <summary>
-        /// Raised when the channel open started through the client's asynchronous open finishes;
-        /// Error is set when opening failed.
-        /// </summary>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-
-        /// <summary>
-        /// Raised when the asynchronous close finishes; Error carries any failure while closing the
-        /// channel.
-        /// </summary>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
-
         /// <summary>
         /// Explicit interface implementation: reachable only through a MainService reference, which
         /// the OnBegin and OnEnd helpers use by casting this.

@@ -69,12 +69,12 @@ namespace obnoVik.Client.MainService {
 		/// </summary>
 		private void OnGetPhotosCompleted(object state)
 		{
-			// When jg is null the completion is dropped: the Results, including any Error, are
-			// never read.
-			if ((this.jg != null))
+			// When nothing handles GetPhotosCompleted the completion is dropped: the Results,
+			// including any Error, are never read.
+			if ((this.GetPhotosCompleted != null))
 			{
 				ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
-				this.jg(this, new GetPhotosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.GetPhotosCompleted(this, new GetPhotosCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -123,12 +123,12 @@ namespace obnoVik.Client.MainService {
 		}
 		private void OnOpenCompleted(object state)
 		{
-			// As with the other completions, when jh is null the outcome, including any Error from
-			// opening, is discarded.
-			if ((this.jh != null))
+			// As with the other completions, when nothing handles OpenCompleted the outcome,
+			// including any Error from opening, is discarded.
+			if ((this.OpenCompleted != null))
 			{
 				ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
-				this.jh(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+				this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -169,11 +169,11 @@ namespace obnoVik.Client.MainService {
 		}
 		private void OnCloseCompleted(object state)
 		{
-			// When ji is null a failed close goes unreported.
-			if ((this.ji != null))
+			// When nothing handles CloseCompleted a failed close goes unreported.
+			if ((this.CloseCompleted != null))
 			{
 				ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
-				this.ji(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+				this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

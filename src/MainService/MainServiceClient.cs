@@ -406,18 +406,6 @@ namespace obnoVik.Client.MainService {
         public MainServiceClient() {
         }
         
-        public MainServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MainServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MainServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public MainServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -450,10 +438,17 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<GetPaymentModulesCompletedEventArgs> GetPaymentModulesCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Silverlight allows only asynchronous WCF calls, so each operation reports back through
+        /// one of these events. Subscribe before starting the call, or the completion is missed.
+        /// Check e.Error and e.Cancelled before reading any result.
+        /// </summary>
         public event System.EventHandler<GetUserPaymentsCompletedEventArgs> GetUserPaymentsCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Operations whose events use plain AsyncCompletedEventArgs return no value. The handler
+        /// learns only whether the call succeeded, failed or was cancelled.
+        /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CheckOutCompleted;
         
         /// <remarks/>
@@ -462,7 +457,9 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SiteVisitCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Handlers of typed events like this one read the service's answer from the event args.
+        /// </summary>
         public event System.EventHandler<IsFilmReadyForCurrentUserCompletedEventArgs> IsFilmReadyForCurrentUserCompleted;
         
         /// <remarks/>
@@ -516,13 +513,24 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetAgeOfCurrentUserCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// This event has typed args, unlike SetAgeOfCurrentUserCompleted and the other setters
+        /// above, so this operation returns a value.
+        /// </summary>
         public event System.EventHandler<SetImageScreenCompletedEventArgs> SetImageScreenCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Operations with no return value raise their completion through plain
+        /// AsyncCompletedEventArgs, so a handler only learns success through Error and Cancelled
+        /// being unset. Check Error before treating the delete as done, because a server failure
+        /// still raises this event.
+        /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteGenreCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Events with a typed args class carry the server's return value alongside Error and
+        /// Cancelled. Read it only when Error is null.
+        /// </summary>
         public event System.EventHandler<AddGenreCompletedEventArgs> AddGenreCompleted;
         
         /// <remarks/>
@@ -531,7 +539,10 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<GetRelatedCompletedEventArgs> GetRelatedCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Each film setting has its own completion event. Handlers for one setting do not fire
+        /// when a different setting is saved.
+        /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetFilmYearCompleted;
         
         /// <remarks/>
@@ -558,7 +569,10 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetFilmTagsCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Separate from AddRatingCompleted, so a handler can gate the rating UI before any rating
+        /// is submitted.
+        /// </summary>
         public event System.EventHandler<CanRateCompletedEventArgs> CanRateCompleted;
         
         /// <remarks/>
@@ -636,10 +650,16 @@ namespace obnoVik.Client.MainService {
         /// <remarks/>
         public event System.EventHandler<GetPhotosCompletedEventArgs> GetPhotosCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Raised when the channel open started through the client's asynchronous open finishes;
+        /// Error is set when opening failed.
+        /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
         
-        /// <remarks/>
+        /// <summary>
+        /// Raised when the asynchronous close finishes; Error carries any failure while closing the
+        /// channel.
+        /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.ServiceModel;
-using jSLCore.Client.Presentation;
-using jSLCore.Client.Presentation.Client;
 
 
 namespace obnoVik.Client.MainService
@@ -16,22 +14,10 @@ namespace obnoVik.Client.MainService
     public class MainServiceSyncedChannel
     {
         MainServiceChannel _asyncChannel;
-        public MainServiceSyncedChannel(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
-        {
-            var factory = new System.ServiceModel.ChannelFactory<MainServiceChannel>(
-                    endpointConfigurationName, remoteAddress);
-            CreateChannel(factory);
-        }
         public MainServiceSyncedChannel(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress rem)
         {
             var factory = new System.ServiceModel.ChannelFactory<MainServiceChannel>(
                    binding, rem);
-            CreateChannel(factory);
-        }
-        public MainServiceSyncedChannel(string endpointConfigurationName)
-        {
-            var factory = new System.ServiceModel.ChannelFactory<MainServiceChannel>(
-                    endpointConfigurationName);
             CreateChannel(factory);
         }
         /// <summary>

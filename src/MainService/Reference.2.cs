@@ -116,94 +116,7 @@ namespace obnoVik.Client.MainService {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="MainService.MainService")]
-    public interface MainService {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginDeleteUser(string login, System.AsyncCallback callback, object asyncState);
-        
-        void EndDeleteUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginManualAcceptMail(string login, System.AsyncCallback callback, object asyncState);
-        
-        void EndManualAcceptMail(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginResetPassword(string login, string mail, System.AsyncCallback callback, object asyncState);
-        
-        void EndResetPassword(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginRegistration(string login, string pwd, string mail, System.AsyncCallback callback, object asyncState);
-        
-        void EndRegistration(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginGetLogs(System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.SystemLog[] EndGetLogs(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginGetAllRoles(System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.Role[] EndGetAllRoles(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginSetIsEnabled(string login, bool isEnabled, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetIsEnabled(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginRoleChange(string login, System.Guid newRole, System.AsyncCallback callback, object asyncState);
-        
-        void EndRoleChange(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginGetUser(string login, System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.User EndGetUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginSearchUser(string searchText, bool showUnaccepted, System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.User[] EndSearchUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginDeleteFilm(int id, System.AsyncCallback callback, object asyncState);
-        
-        void EndDeleteFilm(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginGetFreeFiles(System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.FileEntry[] EndGetFreeFiles(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
-        [System.ServiceModel.FaultContractAttribute(typeof(obnoVik.Client.MainService.WebServiceException), Action="http://tempuri.org/MainService/BaseExceptionFault", Name="BaseException")]
-        System.IAsyncResult BeginDeleteFile(string fileName, System.AsyncCallback callback, object asyncState);
-        
-        void EndDeleteFile(System.IAsyncResult result);
-    }
-    
     public partial class MainServiceClient : System.ServiceModel.ClientBase<MainService>, MainService {
-        
-        private System.Threading.SendOrPostCallback onDeleteUserCompletedDelegate;
         
         private void OnDeleteUserCompleted(object state) {
             if ((this.DeleteUserCompleted != null)) {
@@ -256,8 +169,6 @@ namespace obnoVik.Client.MainService {
             return null;
         }
         
-        private System.Threading.SendOrPostCallback onManualAcceptMailCompletedDelegate;
-        
         private void OnManualAcceptMailCompleted(object state) {
             if ((this.ManualAcceptMailCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -309,8 +220,6 @@ namespace obnoVik.Client.MainService {
             ((MainService)(this)).EndResetPassword(result);
             return null;
         }
-        
-        private System.Threading.SendOrPostCallback onResetPasswordCompletedDelegate;
         
         private void OnResetPasswordCompleted(object state) {
             if ((this.ResetPasswordCompleted != null)) {
@@ -366,8 +275,6 @@ namespace obnoVik.Client.MainService {
             return null;
         }
         
-        private System.Threading.SendOrPostCallback onRegistrationCompletedDelegate;
-        
         private void OnRegistrationCompleted(object state) {
             if ((this.RegistrationCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -421,8 +328,6 @@ namespace obnoVik.Client.MainService {
                     retVal};
         }
         
-        private System.Threading.SendOrPostCallback onGetLogsCompletedDelegate;
-        
         private void OnGetLogsCompleted(object state) {
             if ((this.GetLogsCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -472,8 +377,6 @@ namespace obnoVik.Client.MainService {
             return new object[] {
                     retVal};
         }
-        
-        private System.Threading.SendOrPostCallback onGetAllRolesCompletedDelegate;
         
         private void OnGetAllRolesCompleted(object state) {
             if ((this.GetAllRolesCompleted != null)) {
@@ -525,8 +428,6 @@ namespace obnoVik.Client.MainService {
             ((MainService)(this)).EndSetIsEnabled(result);
             return null;
         }
-        
-        private System.Threading.SendOrPostCallback onSetIsEnabledCompletedDelegate;
         
         private void OnSetIsEnabledCompleted(object state) {
             if ((this.SetIsEnabledCompleted != null)) {
@@ -581,8 +482,6 @@ namespace obnoVik.Client.MainService {
             return null;
         }
         
-        private System.Threading.SendOrPostCallback onRoleChangeCompletedDelegate;
-        
         private void OnRoleChangeCompleted(object state) {
             if ((this.RoleChangeCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -635,8 +534,6 @@ namespace obnoVik.Client.MainService {
             return new object[] {
                     retVal};
         }
-        
-        private System.Threading.SendOrPostCallback onGetUserCompletedDelegate;
         
         private void OnGetUserCompleted(object state) {
             if ((this.GetUserCompleted != null)) {
@@ -691,8 +588,6 @@ namespace obnoVik.Client.MainService {
                     retVal};
         }
         
-        private System.Threading.SendOrPostCallback onSearchUserCompletedDelegate;
-        
         private void OnSearchUserCompleted(object state) {
             if ((this.SearchUserCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -745,8 +640,6 @@ namespace obnoVik.Client.MainService {
             return null;
         }
         
-        private System.Threading.SendOrPostCallback onDeleteFilmCompletedDelegate;
-        
         private void OnDeleteFilmCompleted(object state) {
             if ((this.DeleteFilmCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -798,8 +691,6 @@ namespace obnoVik.Client.MainService {
                     retVal};
         }
         
-        private System.Threading.SendOrPostCallback onGetFreeFilesCompletedDelegate;
-        
         private void OnGetFreeFilesCompleted(object state) {
             if ((this.GetFreeFilesCompleted != null)) {
                 System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MainService>.InvokeAsyncCompletedEventArgs)(state));
@@ -849,8 +740,6 @@ namespace obnoVik.Client.MainService {
             ((MainService)(this)).EndDeleteFile(result);
             return null;
         }
-        
-        private System.Threading.SendOrPostCallback onDeleteFileCompletedDelegate;
         
         private void OnDeleteFileCompleted(object state) {
             if ((this.DeleteFileCompleted != null)) {

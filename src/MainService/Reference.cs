@@ -1,212 +1,4 @@
 namespace obnoVik.Client.MainService {
-    using System.Runtime.Serialization;
-    using System;
-    
-
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Comment", Namespace="http://schemas.datacontract.org/2004/07/obnoVik.Web.Services.BLL")]
-    public partial class Comment : jUtility.Framework.DataModel.BaseEntity, System.Runtime.Serialization.IExtensibleDataObject {
-        
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private int commentOwnerIdField;
-        
-        private int contentIdField;
-        
-        private string contentField;
-        
-        private int countryIdField;
-        
-        private System.DateTime dateField;
-        
-        private int idField;
-        
-        private string userAvatarField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
-        [PropertyAccessModifierAttribute(AccessModifier.ReadOnly)]
-        public int CommentOwnerId {
-            get {
-                return this.commentOwnerIdField;
-            }
-            set {
-                if ((this.commentOwnerIdField.Equals(value) != true)) {
-                    this.commentOwnerIdField = value;
-                    this.RaisePropertyChanged("CommentOwnerId");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
-        [PropertyAccessModifierAttribute(AccessModifier.ReadOnly)]
-        public int ContentId {
-            get {
-                return this.contentIdField;
-            }
-            set {
-                if ((this.contentIdField.Equals(value) != true)) {
-                    this.contentIdField = value;
-                    this.RaisePropertyChanged("ContentId");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        [PropertyAccessModifierAttribute(AccessModifier.NotApplicable)]
-        public string Content {
-            get {
-                return this.contentField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.contentField, value) != true)) {
-                    this.contentField = value;
-                    this.RaisePropertyChanged("Content");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
-        [PropertyAccessModifierAttribute(AccessModifier.NotApplicable)]
-        public int CountryId {
-            get {
-                return this.countryIdField;
-            }
-            set {
-                if ((this.countryIdField.Equals(value) != true)) {
-                    this.countryIdField = value;
-                    this.RaisePropertyChanged("CountryId");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
-        [PropertyAccessModifierAttribute(AccessModifier.NotApplicable)]
-        public System.DateTime Date {
-            get {
-                return this.dateField;
-            }
-            set {
-                if ((this.dateField.Equals(value) != true)) {
-                    this.dateField = value;
-                    this.RaisePropertyChanged("Date");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
-        [PropertyAccessModifierAttribute(AccessModifier.ReadOnly)]
-        public int Id {
-            get {
-                return this.idField;
-            }
-            set {
-                if ((this.idField.Equals(value) != true)) {
-                    this.idField = value;
-                    this.RaisePropertyChanged("Id");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
-        [PropertyAccessModifierAttribute(AccessModifier.ReadOnly)]
-        public string UserAvatar {
-            get {
-                return this.userAvatarField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.userAvatarField, value) != true)) {
-                    this.userAvatarField = value;
-                    this.RaisePropertyChanged("UserAvatar");
-                }
-            }
-        }
-    }
-}
-
-
-namespace obnoVik.Client.MainService {
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://filmportal.example", SessionMode=System.ServiceModel.SessionMode.Required, ConfigurationName="MainService.MainService")]
-    public interface MainService {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/CanRate", ReplyAction="http://filmportal.example/MainService/CanRateResponse")]
-        System.IAsyncResult BeginCanRate(int filmId, System.AsyncCallback callback, object asyncState);
-        
-        bool EndCanRate(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/AddRating", ReplyAction="http://filmportal.example/MainService/AddRatingResponse")]
-        System.IAsyncResult BeginAddRating(int filmdId, double rate, System.AsyncCallback callback, object asyncState);
-        
-        double EndAddRating(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/DeleteComment", ReplyAction="http://filmportal.example/MainService/DeleteCommentResponse")]
-        System.IAsyncResult BeginDeleteComment(int commentId, System.AsyncCallback callback, object asyncState);
-        
-        void EndDeleteComment(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/AddComment", ReplyAction="http://filmportal.example/MainService/AddCommentResponse")]
-        System.IAsyncResult BeginAddComment(int filmdId, string content, System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.Comment EndAddComment(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/GetComments", ReplyAction="http://filmportal.example/MainService/GetCommentsResponse")]
-        System.IAsyncResult BeginGetComments(int filmId, System.AsyncCallback callback, object asyncState);
-        
-        obnoVik.Client.MainService.Comment[] EndGetComments(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SetFilmIsRecomended", ReplyAction="http://filmportal.example/MainService/SetFilmIsRecomendedResponse")]
-        System.IAsyncResult BeginSetFilmIsRecomended(int id, bool isRecomended, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetFilmIsRecomended(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SetFilmIsPublic", ReplyAction="http://filmportal.example/MainService/SetFilmIsPublicResponse")]
-        System.IAsyncResult BeginSetFilmIsPublic(int id, bool isPublic, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetFilmIsPublic(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SetFilmSource", ReplyAction="http://filmportal.example/MainService/SetFilmSourceResponse")]
-        System.IAsyncResult BeginSetFilmSource(int id, string source, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetFilmSource(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SendFeedback", ReplyAction="http://filmportal.example/MainService/SendFeedbackResponse")]
-        System.IAsyncResult BeginSendFeedback(string text, System.AsyncCallback callback, object asyncState);
-        
-        void EndSendFeedback(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SendMailToUser", ReplyAction="http://filmportal.example/MainService/SendMailToUserResponse")]
-        System.IAsyncResult BeginSendMailToUser(string login, string message, System.AsyncCallback callback, object asyncState);
-        
-        void EndSendMailToUser(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SetFilmTrailer", ReplyAction="http://filmportal.example/MainService/SetFilmTrailerResponse")]
-        System.IAsyncResult BeginSetFilmTrailer(int id, string source, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetFilmTrailer(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/SetFilmEnName", ReplyAction="http://filmportal.example/MainService/SetFilmEnNameResponse")]
-        System.IAsyncResult BeginSetFilmEnName(int id, string enName, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetFilmEnName(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://filmportal.example/MainService/DeleteUser", ReplyAction="http://filmportal.example/MainService/DeleteUserResponse")]
-        System.IAsyncResult BeginDeleteUser(string login, System.AsyncCallback callback, object asyncState);
-        
-        void EndDeleteUser(System.IAsyncResult result);
-    }
-}
-
-namespace obnoVik.Client.MainService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface MainServiceChannel : obnoVik.Client.MainService.MainService, System.ServiceModel.IClientChannel {
     }
@@ -289,87 +81,424 @@ namespace obnoVik.Client.MainService {
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetPaymentModulesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetPaymentModulesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.PaymentModule[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.PaymentModule[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetUserPaymentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUserPaymentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Payment[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Payment[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class IsFilmReadyForCurrentUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public IsFilmReadyForCurrentUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetUserCheckoutsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUserCheckoutsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.CheckOut[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.CheckOut[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetUserBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetUserBalanceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public decimal Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((decimal)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetCurrentBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCurrentBalanceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public decimal Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((decimal)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetFilmLastPhotoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFilmLastPhotoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public byte[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetBigCoverCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetBigCoverCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public byte[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetTopFilmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetTopFilmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetRandomFilmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetRandomFilmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetFilmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFilmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class CreateNewFilmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public CreateNewFilmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SearchFilmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SearchFilmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetFilmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFilmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ChangeFilmImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public ChangeFilmImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public byte[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetAgeOfCurrentUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAgeOfCurrentUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SetImageScreenCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SetImageScreenCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Photo Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Photo)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AddGenreCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AddGenreCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Genre Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Genre)(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetGenresCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetGenresCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Genre[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Genre[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetRelatedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetRelatedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Film[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Film[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetAllTagsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetAllTagsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetPhotosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetPhotosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public obnoVik.Client.MainService.Photo[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((obnoVik.Client.MainService.Photo[])(this.results[0]));
+            }
+        }
+    }
+    
     public partial class MainServiceClient : System.ServiceModel.ClientBase<obnoVik.Client.MainService.MainService>, obnoVik.Client.MainService.MainService {
         
-        private BeginOperationDelegate onBeginCanRateDelegate;
-        
-        private EndOperationDelegate onEndCanRateDelegate;
-        
-        private System.Threading.SendOrPostCallback onCanRateCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginAddRatingDelegate;
-        
-        private EndOperationDelegate onEndAddRatingDelegate;
-        
-        private System.Threading.SendOrPostCallback onAddRatingCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginDeleteCommentDelegate;
-        
-        private EndOperationDelegate onEndDeleteCommentDelegate;
-        
-        private System.Threading.SendOrPostCallback onDeleteCommentCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginAddCommentDelegate;
-        
-        private EndOperationDelegate onEndAddCommentDelegate;
-        
-        private System.Threading.SendOrPostCallback onAddCommentCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginGetCommentsDelegate;
-        
-        private EndOperationDelegate onEndGetCommentsDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetCommentsCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSetFilmIsRecomendedDelegate;
-        
-        private EndOperationDelegate onEndSetFilmIsRecomendedDelegate;
-        
-        private System.Threading.SendOrPostCallback onSetFilmIsRecomendedCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSetFilmIsPublicDelegate;
-        
-        private EndOperationDelegate onEndSetFilmIsPublicDelegate;
-        
-        private System.Threading.SendOrPostCallback onSetFilmIsPublicCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSetFilmSourceDelegate;
-        
-        private EndOperationDelegate onEndSetFilmSourceDelegate;
-        
-        private System.Threading.SendOrPostCallback onSetFilmSourceCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSendFeedbackDelegate;
-        
-        private EndOperationDelegate onEndSendFeedbackDelegate;
-        
-        private System.Threading.SendOrPostCallback onSendFeedbackCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSendMailToUserDelegate;
-        
-        private EndOperationDelegate onEndSendMailToUserDelegate;
-        
-        private System.Threading.SendOrPostCallback onSendMailToUserCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSetFilmTrailerDelegate;
-        
-        private EndOperationDelegate onEndSetFilmTrailerDelegate;
-        
-        private System.Threading.SendOrPostCallback onSetFilmTrailerCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginSetFilmEnNameDelegate;
-        
-        private EndOperationDelegate onEndSetFilmEnNameDelegate;
-        
-        private System.Threading.SendOrPostCallback onSetFilmEnNameCompletedDelegate;
-        
-        private BeginOperationDelegate onBeginDeleteUserDelegate;
-        
-        private EndOperationDelegate onEndDeleteUserDelegate;
-        
-        public MainServiceClient() {
-        }
-
         private System.IAsyncResult OnBeginCanRate(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int filmId = ((int)(inValues[0]));
             return ((obnoVik.Client.MainService.MainService)(this)).BeginCanRate(filmId, callback, asyncState);
