@@ -14,6 +14,10 @@ namespace obnoVik.Client.MainService {
         
         private string URLLogoField;
         
+        private string DescriptionField;
+        
+        private string FormatUriStringField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ModuleName {
             get {
@@ -49,6 +53,32 @@ namespace obnoVik.Client.MainService {
                 if ((object.ReferenceEquals(this.URLLogoField, value) != true)) {
                     this.URLLogoField = value;
                     this.RaisePropertyChanged("URLLogo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FormatUriString {
+            get {
+                return this.FormatUriStringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FormatUriStringField, value) != true)) {
+                    this.FormatUriStringField = value;
+                    this.RaisePropertyChanged("FormatUriString");
                 }
             }
         }
@@ -183,6 +213,8 @@ namespace obnoVik.Client.MainService {
         
         private string UserLoginField;
         
+        private int FilmIdField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Amount {
             get {
@@ -248,6 +280,49 @@ namespace obnoVik.Client.MainService {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FilmId {
+            get {
+                return this.FilmIdField;
+            }
+            set {
+                if ((FilmIdField.Equals(value) != true)) {
+                    this.FilmIdField = value;
+                    this.RaisePropertyChanged("FilmId");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Binary", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Linq")]
+    public partial class Binary : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private byte[] BytesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Bytes {
+            get {
+                return this.BytesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BytesField, value) != true)) {
+                    this.BytesField = value;
+                    this.RaisePropertyChanged("Bytes");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -271,19 +346,19 @@ namespace obnoVik.Client.MainService {
         
         private int GenreIdField;
         
-        private int IdField;
+        private int idField;
         
-        private bool IsAgeNeedField;
+        private bool AgeNeedField;
         
         private bool IsPublicField;
         
-        private bool IsReccomendedField;
+        private bool IsModeratorRecomendedField;
         
         private bool IsSmoothStreamingField;
         
         private string NameField;
         
-        private string SourceField;
+        private string SourceUriField;
         
         private decimal PriceField;
         
@@ -293,11 +368,19 @@ namespace obnoVik.Client.MainService {
 
         private int AddedUserIdField;
 
-        private int YearField;
+        private System.Nullable<int> YearField;
 
-        private string[] TagsField;
+        private string TagsField;
         
-        private string TrailerField;
+        private string TrailerUriField;
+        
+        private obnoVik.Client.MainService.Binary BigImageField;
+        
+        private string GenreNameField;
+        
+        private bool IsSelectedField;
+        
+        private obnoVik.Client.MainService.Binary SmallCoverField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Country {
@@ -352,27 +435,27 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Id {
+        public int id {
             get {
-                return this.IdField;
+                return this.idField;
             }
             set {
-                if ((IdField.Equals(value) != true)) {
-                    this.IdField = value;
-                    this.RaisePropertyChanged("Id");
+                if ((idField.Equals(value) != true)) {
+                    this.idField = value;
+                    this.RaisePropertyChanged("id");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool IsAgeNeed {
+        public bool AgeNeed {
             get {
-                return this.IsAgeNeedField;
+                return this.AgeNeedField;
             }
             set {
-                if ((IsAgeNeedField.Equals(value) != true)) {
-                    this.IsAgeNeedField = value;
-                    this.RaisePropertyChanged("IsAgeNeed");
+                if ((AgeNeedField.Equals(value) != true)) {
+                    this.AgeNeedField = value;
+                    this.RaisePropertyChanged("AgeNeed");
                 }
             }
         }
@@ -391,14 +474,14 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool IsReccomended {
+        public bool IsModeratorRecomended {
             get {
-                return this.IsReccomendedField;
+                return this.IsModeratorRecomendedField;
             }
             set {
-                if ((IsReccomendedField.Equals(value) != true)) {
-                    this.IsReccomendedField = value;
-                    this.RaisePropertyChanged("IsReccomended");
+                if ((IsModeratorRecomendedField.Equals(value) != true)) {
+                    this.IsModeratorRecomendedField = value;
+                    this.RaisePropertyChanged("IsModeratorRecomended");
                 }
             }
         }
@@ -430,14 +513,14 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Source {
+        public string SourceUri {
             get {
-                return this.SourceField;
+                return this.SourceUriField;
             }
             set {
-                if ((object.ReferenceEquals(this.SourceField, value) != true)) {
-                    this.SourceField = value;
-                    this.RaisePropertyChanged("Source");
+                if ((object.ReferenceEquals(this.SourceUriField, value) != true)) {
+                    this.SourceUriField = value;
+                    this.RaisePropertyChanged("SourceUri");
                 }
             }
         }
@@ -495,7 +578,7 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Year {
+        public System.Nullable<int> Year {
             get {
                 return this.YearField;
             }
@@ -508,7 +591,7 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string[] Tags {
+        public string Tags {
             get {
                 return this.TagsField;
             }
@@ -521,14 +604,66 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Trailer {
+        public string TrailerUri {
             get {
-                return this.TrailerField;
+                return this.TrailerUriField;
             }
             set {
-                if ((object.ReferenceEquals(this.TrailerField, value) != true)) {
-                    this.TrailerField = value;
-                    this.RaisePropertyChanged("Trailer");
+                if ((object.ReferenceEquals(this.TrailerUriField, value) != true)) {
+                    this.TrailerUriField = value;
+                    this.RaisePropertyChanged("TrailerUri");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public obnoVik.Client.MainService.Binary BigImage {
+            get {
+                return this.BigImageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BigImageField, value) != true)) {
+                    this.BigImageField = value;
+                    this.RaisePropertyChanged("BigImage");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GenreName {
+            get {
+                return this.GenreNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GenreNameField, value) != true)) {
+                    this.GenreNameField = value;
+                    this.RaisePropertyChanged("GenreName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsSelected {
+            get {
+                return this.IsSelectedField;
+            }
+            set {
+                if ((IsSelectedField.Equals(value) != true)) {
+                    this.IsSelectedField = value;
+                    this.RaisePropertyChanged("IsSelected");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public obnoVik.Client.MainService.Binary SmallCover {
+            get {
+                return this.SmallCoverField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SmallCoverField, value) != true)) {
+                    this.SmallCoverField = value;
+                    this.RaisePropertyChanged("SmallCover");
                 }
             }
         }
@@ -552,7 +687,7 @@ namespace obnoVik.Client.MainService {
         
         private int FilmIdField;
         
-        private int IdField;
+        private int idField;
         
         private string TextField;
         
@@ -585,14 +720,14 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Id {
+        public int id {
             get {
-                return this.IdField;
+                return this.idField;
             }
             set {
-                if ((IdField.Equals(value) != true)) {
-                    this.IdField = value;
-                    this.RaisePropertyChanged("Id");
+                if ((idField.Equals(value) != true)) {
+                    this.idField = value;
+                    this.RaisePropertyChanged("id");
                 }
             }
         }
@@ -640,7 +775,7 @@ namespace obnoVik.Client.MainService {
         
         private int FilmCountField;
         
-        private int IdField;
+        private int idField;
         
         private string NameField;
         
@@ -658,14 +793,14 @@ namespace obnoVik.Client.MainService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Id {
+        public int id {
             get {
-                return this.IdField;
+                return this.idField;
             }
             set {
-                if ((IdField.Equals(value) != true)) {
-                    this.IdField = value;
-                    this.RaisePropertyChanged("Id");
+                if ((idField.Equals(value) != true)) {
+                    this.idField = value;
+                    this.RaisePropertyChanged("id");
                 }
             }
         }
@@ -702,6 +837,8 @@ namespace obnoVik.Client.MainService {
         
         private string URLField;
         
+        private string NameField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public uint SizeKB {
             get {
@@ -724,6 +861,19 @@ namespace obnoVik.Client.MainService {
                 if ((object.ReferenceEquals(this.URLField, value) != true)) {
                     this.URLField = value;
                     this.RaisePropertyChanged("URL");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
                 }
             }
         }
@@ -811,6 +961,8 @@ namespace obnoVik.Client.MainService {
         
         private string UserField;
         
+        private obnoVik.Client.MainService.LogType LogTypeField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Log {
             get {
@@ -859,6 +1011,19 @@ namespace obnoVik.Client.MainService {
                 if ((object.ReferenceEquals(this.UserField, value) != true)) {
                     this.UserField = value;
                     this.RaisePropertyChanged("User");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public obnoVik.Client.MainService.LogType LogType {
+            get {
+                return this.LogTypeField;
+            }
+            set {
+                if ((LogTypeField.Equals(value) != true)) {
+                    this.LogTypeField = value;
+                    this.RaisePropertyChanged("LogType");
                 }
             }
         }
@@ -946,6 +1111,8 @@ namespace obnoVik.Client.MainService {
         
         private System.Guid RoleField;
         
+        private string LoginField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Age {
             get {
@@ -995,6 +1162,19 @@ namespace obnoVik.Client.MainService {
                 if ((RoleField.Equals(value) != true)) {
                     this.RoleField = value;
                     this.RaisePropertyChanged("Role");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Login {
+            get {
+                return this.LoginField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LoginField, value) != true)) {
+                    this.LoginField = value;
+                    this.RaisePropertyChanged("Login");
                 }
             }
         }
