@@ -23,6 +23,7 @@ namespace obnoVik.Client
                                       {
                                           MaxBufferSize = Int32.MaxValue,
                                           MaxReceivedMessageSize = Int32.MaxValue,
+                                          ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
                                           SendTimeout = new TimeSpan(24, 0, 0),
                                           ReceiveTimeout = new TimeSpan(24, 0, 0),
                                           TransferMode = TransferMode.StreamedResponse,
