@@ -21,7 +21,7 @@ namespace System.Windows.Controls
 
         public ItemsControl()
         {
-            Items = new ItemCollection(this);
+            Items = CreateItemCollection();
         }
 
         public ItemCollection Items { get; }
@@ -54,6 +54,11 @@ namespace System.Windows.Controls
         internal override IEnumerable<FrameworkElement> LogicalChildren
         {
             get { return containers; }
+        }
+
+        internal virtual ItemCollection CreateItemCollection()
+        {
+            return new ItemCollection(this);
         }
 
         /// <summary>The element that shows an item.</summary>
@@ -138,7 +143,7 @@ namespace System.Windows.Controls
         }
     }
 
-    public sealed class ItemCollection : Collection<object>
+    public class ItemCollection : Collection<object>
     {
         private readonly ItemsControl owner;
 

@@ -100,7 +100,11 @@ namespace System.Windows.Data
                 }
                 result = XamlLoader.ConvertValue(value, Property.PropertyType);
             }
-            else if (Property.PropertyType.IsValueType)
+            if (result != null && !Property.PropertyType.IsInstanceOfType(result))
+            {
+                result = null;
+            }
+            if (result == null && Property.PropertyType.IsValueType && Nullable.GetUnderlyingType(Property.PropertyType) == null)
             {
                 result = Activator.CreateInstance(Property.PropertyType);
             }

@@ -1,0 +1,226 @@
+// Stand-in for Telerik's RadGridView (Telerik.Windows.Controls.GridView): a grid that keeps its
+// items and a single selection, and shows every item as a row (there is no viewport, so every row
+// is shown) whose cells show the columns' DataMemberBinding values, or the cell templates built for
+// the row's item. RowLoaded is raised for each row as it is shown. A cell edit is committed with
+// GridViewCell.CommitEdit, which raises CellValidating and CellEditEnded.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
+using System.Windows.Markup;
+using Telerik.Windows.Controls.GridView;
+using Telerik.Windows.Data;
+
+namespace Telerik.Windows.Controls
+{
+    public class RadGridView : Selector
+    {
+        public Collection<GridViewColumn> Columns { get; } = new Collection<GridViewColumn>();
+
+        public new object ItemsSource
+        {
+            get { return base.ItemsSource; }
+            set { base.ItemsSource = (IEnumerable)value; }
+        }
+
+        public new DataItemCollection Items
+        {
+            get { return (DataItemCollection)base.Items; }
+        }
+
+        public bool IsReadOnly { get; set; }
+
+        /// <summary>With no columns declared, a column is made for each property of the first item.</summary>
+        public bool AutoGenerateColumns { get; set; } = true;
+
+        public event EventHandler<RowLoadedEventArgs> RowLoaded;
+
+        public event EventHandler<GridViewCellValidatingEventArgs> CellValidating;
+
+        public event EventHandler<GridViewCellEditEndedEventArgs> CellEditEnded;
+
+        /// <summary>Every row is shown already.</summary>
+        public void ScrollIntoView(object dataItem)
+        {
+        }
+
+        internal override ItemCollection CreateItemCollection()
+        {
+            return new DataItemCollection(this);
+        }
+
+        internal override FrameworkElement CreateContainer(object item)
+        {
+            if (Columns.Count == 0 && AutoGenerateColumns)
+            {
+                foreach (var property in item.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
+                {
+                    Columns.Add(new GridViewDataColumn { Header = property.Name, DataMemberBinding = new Binding(property.Name) });
+                }
+            }
+            return new GridViewRow(this, item);
+        }
+
+        internal override void OnContainerAdded(FrameworkElement container, object item)
+        {
+            if (RowLoaded != null)
+            {
+                RowLoaded(this, new RowLoadedEventArgs((GridViewRow)container, item));
+            }
+        }
+
+        internal bool CommitEdit(GridViewCell cell, object newValue)
+        {
+            var args = new GridViewCellValidatingEventArgs(newValue);
+            if (IsReadOnly)
+            {
+                return false;
+            }
+            if (CellValidating != null)
+            {
+                CellValidating(this, args);
+            }
+            if (!args.IsValid)
+            {
+                return false;
+            }
+            var item = cell.ParentRow.Item;
+            XamlLoader.SetProperty(item, ((GridViewDataColumn)cell.Column).DataMemberBinding.Path.Path, newValue);
+            cell.Show();
+            if (CellEditEnded != null)
+            {
+                CellEditEnded(this, new GridViewCellEditEndedEventArgs());
+            }
+            return true;
+        }
+    }
+
+    public class GridViewColumn : DependencyObject
+    {
+        public object Header { get; set; }
+
+        public DataTemplate CellTemplate { get; set; }
+    }
+
+    public class GridViewDataColumn : GridViewColumn
+    {
+        public Binding DataMemberBinding { get; set; }
+    }
+
+    /// <summary>The row that shows one item; its data context is the item.</summary>
+    public class GridViewRow : Control
+    {
+        private readonly List<GridViewCell> cells;
+
+        internal GridViewRow(RadGridView grid, object item)
+        {
+            Item = item;
+            DataContext = item;
+            cells = grid.Columns.Select(c => new GridViewCell(grid, this, c)).ToList();
+            foreach (var cell in cells)
+            {
+                AddLogicalChild(cell);
+                cell.Show();
+            }
+        }
+
+        public object Item { get; }
+
+        public IList<GridViewCell> Cells
+        {
+            get { return cells; }
+        }
+
+        internal override IEnumerable<FrameworkElement> LogicalChildren
+        {
+            get { return cells; }
+        }
+    }
+
+    /// <summary>A cell: a TextBlock bound like the column's DataMemberBinding, or the column's cell template.</summary>
+    public class GridViewCell : ContentControl
+    {
+        private readonly RadGridView grid;
+
+        internal GridViewCell(RadGridView grid, GridViewRow row, GridViewColumn column)
+        {
+            this.grid = grid;
+            ParentRow = row;
+            Column = column;
+        }
+
+        public GridViewColumn Column { get; }
+
+        public GridViewRow ParentRow { get; }
+
+        /// <summary>Stand-in: a person typing a new value into the cell; false when the grid refuses it.</summary>
+        public bool CommitEdit(object newValue)
+        {
+            return grid.CommitEdit(this, newValue);
+        }
+
+        internal void Show()
+        {
+            if (Column.CellTemplate != null)
+            {
+                Content = Column.CellTemplate.LoadContent();
+                return;
+            }
+            var bound = ((GridViewDataColumn)Column).DataMemberBinding;
+            var text = new TextBlock();
+            text.AddBinding(typeof(TextBlock).GetProperty("Text"), new Binding { Path = bound.Path, Converter = bound.Converter, ConverterParameter = bound.ConverterParameter });
+            Content = text;
+        }
+    }
+
+    public class GridViewCellValidatingEventArgs : EventArgs
+    {
+        internal GridViewCellValidatingEventArgs(object newValue)
+        {
+            NewValue = newValue;
+        }
+
+        public object NewValue { get; }
+
+        public bool IsValid { get; set; } = true;
+
+        public string ErrorMessage { get; set; }
+    }
+
+    public class GridViewCellEditEndedEventArgs : EventArgs
+    {
+    }
+}
+
+namespace Telerik.Windows.Controls.GridView
+{
+    public class RowLoadedEventArgs : EventArgs
+    {
+        internal RowLoadedEventArgs(GridViewRow row, object dataElement)
+        {
+            Row = row;
+            DataElement = dataElement;
+        }
+
+        public GridViewRow Row { get; }
+
+        public object DataElement { get; }
+    }
+}
+
+namespace Telerik.Windows.Data
+{
+    /// <summary>The grid's items: those of its ItemsSource, or those added to it.</summary>
+    public class DataItemCollection : ItemCollection
+    {
+        internal DataItemCollection(ItemsControl owner)
+            : base(owner)
+        {
+        }
+    }
+}
