@@ -11,5 +11,11 @@ namespace jSLCore.Client.Utility
         {
             return new Uri(HtmlPage.Document.DocumentUri, "./").ToString();
         }
+
+        /// <summary>A link to the page that opens it with the parameter key=value (read back through GotoIndexedPage).</summary>
+        public static string GenerateWebLink(string key, string value)
+        {
+            return HtmlPage.Document.DocumentUri.GetLeftPart(UriPartial.Path) + "?" + key + "=" + Uri.EscapeDataString(value);
+        }
     }
 }
