@@ -258,6 +258,10 @@ namespace System.Windows.Markup
                 property.SetValue(instance, ConvertValue(value, property.PropertyType));
                 return;
             }
+            if (text.StartsWith("{}"))
+            {
+                text = text.Substring(2);
+            }
             if (instance is ResourceDictionary && property.Name == "Source")
             {
                 var owner = assembly;

@@ -50,11 +50,6 @@ namespace System.Windows.Threading
             Post(a);
         }
 
-        public void BeginInvoke(Delegate d, params object[] args)
-        {
-            Post(() => d.DynamicInvoke(args));
-        }
-
         /// <summary>
         /// Stand-in: runs the queued work on the calling thread until the queue is empty and no
         /// counted operation is pending. Returns false when the timeout passes first.

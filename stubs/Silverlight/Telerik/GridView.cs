@@ -120,8 +120,8 @@ namespace Telerik.Windows.Controls
         internal GridViewRow(RadGridView grid, object item)
         {
             Item = item;
-            DataContext = item;
             cells = grid.Columns.Select(c => new GridViewCell(grid, this, c)).ToList();
+            DataContext = item;
             foreach (var cell in cells)
             {
                 AddLogicalChild(cell);
