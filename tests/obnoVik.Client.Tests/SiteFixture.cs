@@ -9,6 +9,9 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using obnoVik.Web;
 
+// The program keeps its state in statics (the page, the channel, the signed-in user): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace obnoVik.Client.Tests
 {
     /// <summary>
