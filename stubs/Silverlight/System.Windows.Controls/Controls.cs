@@ -313,6 +313,12 @@ namespace System.Windows.Controls
         Visible
     }
 
+    /// <summary>Scrolls nothing: there is no viewport, so all of its content is shown.</summary>
+    public class ScrollViewer : ContentControl
+    {
+        public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+    }
+
     public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
 
     public class TextChangedEventArgs : RoutedEventArgs

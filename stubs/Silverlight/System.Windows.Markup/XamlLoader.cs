@@ -41,6 +41,7 @@ namespace System.Windows.Markup
         private const string Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
         private const string Xaml = "http://schemas.microsoft.com/winfx/2006/xaml";
         private const string Telerik = "http://schemas.telerik.com/2008/xaml/presentation";
+        private const string Sdk = "http://schemas.microsoft.com/winfx/2006/xaml/presentation/sdk";
 
         private static readonly string[] PresentationNamespaces =
         {
@@ -49,6 +50,8 @@ namespace System.Windows.Markup
         };
 
         private static readonly string[] TelerikNamespaces = { "Telerik.Windows.Controls" };
+
+        private static readonly string[] SdkNamespaces = { "System.Windows.Controls" };
 
         private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
 
@@ -498,9 +501,9 @@ namespace System.Windows.Markup
             var ns = name.NamespaceName;
             string[] clrNamespaces;
             IEnumerable<Assembly> assemblies;
-            if (ns == Presentation || ns == Telerik)
+            if (ns == Presentation || ns == Telerik || ns == Sdk)
             {
-                clrNamespaces = ns == Presentation ? PresentationNamespaces : TelerikNamespaces;
+                clrNamespaces = ns == Presentation ? PresentationNamespaces : ns == Telerik ? TelerikNamespaces : SdkNamespaces;
                 assemblies = new[] { typeof(XamlLoader).Assembly };
             }
             else if (ns.StartsWith("clr-namespace:"))
