@@ -14,7 +14,6 @@ using jSLCore.Client.Utility;
 using Telerik.Windows;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Util;
 using obnoVik.Client.Controls;
 using jSLCore.Client.Presentation.Wpf.TelerikSupport.Selection;
 using System.Windows.Controls.Primitives;

@@ -7,7 +7,7 @@ namespace obnoVik.Client.Forms
 	using System.Windows.Ink;
 	using System.Windows.Markup;
 	using obnoVik.Client;
-	using obnoVik.Client.Communication;
+	using static obnoVik.Client.Communication;
 	using obnoVik.Client.MainService;
 	using jSLCore.Client.Presentation;
 	using jSLCore.Client.Presentation.BaseControl;

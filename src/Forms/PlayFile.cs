@@ -7,7 +7,7 @@ namespace obnoVik.Client.Forms
 	using Microsoft.Web.Media.SmoothStreaming;
 	using obnoVik.Client;
 	using obnoVik.Client.Controls;
-	using obnoVik.Client.Communication;
+	using static obnoVik.Client.Communication;
 	using obnoVik.Client.MainService;
 	using obnoVik.Client.Workflow;
 	using jSLCore.Client.Presentation;

@@ -12,7 +12,7 @@ namespace obnoVik.Client.Forms
 	using System.Windows.Markup;
 	using System.Windows.Media;
 	using obnoVik.Client;
-	using obnoVik.Client.Communication;
+	using static obnoVik.Client.Communication;
 	using obnoVik.Client.MainService;
 	using jSLCore.Client.Presentation;
 	using jSLCore.Client.Presentation.BaseControl;
