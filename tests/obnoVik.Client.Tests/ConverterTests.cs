@@ -52,10 +52,15 @@ namespace obnoVik.Client.Tests
             var page = HtmlPage.Document.DocumentUri;
             HtmlPage.Document.DocumentUri = new Uri(page, "Default.aspx?VERCODE=1");
             var converter = new FilmIdToLinkConverter();
-
-            Assert.Equal(new Uri(page, "Default.aspx?FILMID=42").ToString(), converter.Convert(42, typeof(object), null, null));
-            HtmlPage.Document.DocumentUri = page;
-            Assert.Equal("Невозможно определить ссылку", converter.Convert("42", typeof(object), null, null));
+            try
+            {
+                Assert.Equal(new Uri(page, "Default.aspx?FILMID=42").ToString(), converter.Convert(42, typeof(object), null, null));
+                Assert.Equal("Невозможно определить ссылку", converter.Convert("42", typeof(object), null, null));
+            }
+            finally
+            {
+                HtmlPage.Document.DocumentUri = page;
+            }
         }
 
         [Fact]
