@@ -7,6 +7,7 @@ using System.Windows.Browser;
 using jSLCore.Client.Presentation.AuthorizeService;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Screen = obnoVik.Host.Screen;
 using obnoVik.Web;
 
 // The program keeps its state in statics (the page, the channel, the signed-in user): one test at a time.
@@ -39,6 +40,16 @@ namespace obnoVik.Client.Tests
             var factory = new ChannelFactory<jSLAuthorizationService>(new BasicHttpBinding(), new EndpointAddress(App.Urls.First() + "/jSLAuthorizationService.svc"));
             factory.CreateChannel().Authorize(login, password);
             factory.Close();
+        }
+
+        /// <summary>
+        /// Starts the program as the host does, at the site's root with the query given ("?FILMID=3"),
+        /// in a fresh browser: nobody is signed in on the site.
+        /// </summary>
+        public Screen Start(string query = "")
+        {
+            Site.Logout();
+            return Screen.Start(new Uri(App.Urls.First() + "/" + query));
         }
 
         public async Task DisposeAsync()
