@@ -154,17 +154,17 @@ namespace obnoVik.Client.ApplicationBase
 
         private void BindPage(BaseControl control)
         {
-            // The two links swap brushes: the active one takes the orangeBorder resource and the
-            // other gets the one it held. Pages of other types leave both unchanged.
+            // The active link takes the orangeBorder resource and the other one loses its
+            // highlight. Pages of other types leave both unchanged.
             if (control is StartPage)
             {
-                this.searchLink.Background = mainLink.Background;
+                this.searchLink.Background = null;
                 mainLink.Background = (Brush)Application.Current.Resources["orangeBorder"];
             }
 
             if (control is FilmList)
             {
-                this.mainLink.Background = this.searchLink.Background;
+                this.mainLink.Background = null;
                 searchLink.Background = (Brush)Application.Current.Resources["orangeBorder"];
             }
         }

@@ -86,7 +86,7 @@ namespace obnoVik.Host
             var text = new StringBuilder();
             foreach (var call in HtmlPage.Window.Calls.Skip(windowCalls))
             {
-                text.AppendLine("window: " + call);
+                text.Append("window: " + call + "\n");
             }
             windowCalls = HtmlPage.Window.Calls.Count;
             return text + Text;
@@ -183,7 +183,7 @@ namespace obnoVik.Host
             return found;
         }
 
-        /// <summary>The screen as text: the page, then each open dialog under its type's name.</summary>
+        /// <summary>The screen as text, one element a line ("\n"): the page, then each open dialog under its type's name.</summary>
         public string Text
         {
             get
@@ -192,7 +192,7 @@ namespace obnoVik.Host
                 Print(text, (FrameworkElement)Container.Content, 0);
                 foreach (var dialog in Container.Dialogs)
                 {
-                    text.AppendLine("== " + dialog.GetType().Name);
+                    text.Append("== " + dialog.GetType().Name + "\n");
                     foreach (var child in Children(dialog))
                     {
                         Print(text, child, 1);
@@ -230,7 +230,7 @@ namespace obnoVik.Host
             if (printed)
             {
                 text.Append(indent + element.GetType().Name + (element.Name == null ? string.Empty : " " + element.Name));
-                text.AppendLine(shown == null ? string.Empty : ": " + shown.Replace("\r\n", "\n").Replace("\n", "\n" + indent + "  "));
+                text.Append(shown == null ? "\n" : ": " + shown.Replace("\r\n", "\n").Replace("\n", "\n" + indent + "  ") + "\n");
                 depth++;
             }
             var index = 0;
@@ -238,7 +238,7 @@ namespace obnoVik.Host
             {
                 if (items != null)
                 {
-                    text.AppendLine(new string(' ', 2 * depth) + "[" + index++ + "] " + Flat(child));
+                    text.Append(new string(' ', 2 * depth) + "[" + index++ + "] " + Flat(child) + "\n");
                 }
                 else
                 {

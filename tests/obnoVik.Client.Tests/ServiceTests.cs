@@ -54,8 +54,8 @@ namespace obnoVik.Client.Tests
         {
             var proxy = Communication.Proxy;
             var film = proxy.CreateNewFilm("Платный фильм");
-            proxy.SetFilmPrice(film.id, 100m);
             var balance = proxy.GetCurrentBalance();
+            proxy.SetFilmPrice(film.id, balance + 100m);
 
             Assert.Throws<FaultException<jWorkflowException>>(() => proxy.CheckOut(film.id));
             Assert.False(proxy.IsFilmReadyForCurrentUser(film.id));
@@ -63,7 +63,7 @@ namespace obnoVik.Client.Tests
             _site.Site.TopUp("admin", 100m);
             proxy.CheckOut(film.id);
             Assert.True(proxy.IsFilmReadyForCurrentUser(film.id));
-            Assert.Equal(balance, proxy.GetCurrentBalance());
+            Assert.Equal(0m, proxy.GetCurrentBalance());
             Assert.Contains(proxy.GetUserCheckouts("admin"), c => c.FilmId == film.id);
         }
     }
