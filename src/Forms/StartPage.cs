@@ -84,6 +84,7 @@ namespace obnoVik.Client.Forms
 			{
 				MaxBufferSize = int.MaxValue,
 				MaxReceivedMessageSize = int.MaxValue,
+				ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
 				SendTimeout = new TimeSpan(1, 0, 0, 0),
 				ReceiveTimeout = new TimeSpan(1, 0, 0, 0),
 				TransferMode = TransferMode.StreamedResponse,
