@@ -658,6 +658,7 @@ namespace obnoVik.Client.Forms
             {
                 MaxBufferSize = int.MaxValue,
                 MaxReceivedMessageSize = 2147483647,
+                ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
 
                 SendTimeout = new TimeSpan(1, 0, 0, 0),
                 ReceiveTimeout = new TimeSpan(1, 0, 0, 0),
