@@ -12,11 +12,13 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Threading;
 using jSLCore.Client.Presentation.ApplicationContainer;
 using jSLCore.Client.Presentation.BaseControl;
 using jSLCore.Client.Presentation.BaseControl.Selection;
+using Microsoft.Web.Media.SmoothStreaming;
 using obnoVik.Client;
 using Telerik.Windows.Controls;
 
@@ -59,7 +61,7 @@ namespace obnoVik.Host
             }
         }
 
-        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, file PATH or show; then the windows the page asked to open and the screen.</summary>
+        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, scroll NAME INDEX, press NAME KEY, file PATH or show; then the windows the page asked to open and the screen.</summary>
         public string Execute(string command)
         {
             var words = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -75,13 +77,19 @@ namespace obnoVik.Host
                 case "select":
                     Select(rest.Substring(0, rest.LastIndexOf(' ')), int.Parse(words.Last()));
                     break;
+                case "scroll":
+                    Scroll(rest.Substring(0, rest.LastIndexOf(' ')), int.Parse(words.Last()));
+                    break;
+                case "press":
+                    Press(rest.Substring(0, rest.LastIndexOf(' ')), (Key)Enum.Parse(typeof(Key), words.Last()));
+                    break;
                 case "file":
                     File(rest);
                     break;
                 case "show":
                     break;
                 default:
-                    throw new ArgumentException("Commands: click NAME, type NAME TEXT, select NAME INDEX, file PATH, show, quit");
+                    throw new ArgumentException("Commands: click NAME, type NAME TEXT, select NAME INDEX, scroll NAME INDEX, press NAME KEY, file PATH, show, quit");
             }
             var text = new StringBuilder();
             foreach (var call in HtmlPage.Window.Calls.Skip(windowCalls))
@@ -127,7 +135,10 @@ namespace obnoVik.Host
             }
             else if (element is RadRating)
             {
-                ((RadRating)element).Value = double.Parse(text, CultureInfo.InvariantCulture);
+                if (!((RadRating)element).IsReadOnly)
+                {
+                    ((RadRating)element).Value = double.Parse(text, CultureInfo.InvariantCulture);
+                }
             }
             else if (element is RangeBase)
             {
@@ -159,6 +170,21 @@ namespace obnoVik.Host
             Run();
         }
 
+        /// <summary>Scrolls the grid of that name until the row at the index is in view.</summary>
+        public void Scroll(string name, int index)
+        {
+            var grid = (RadGridView)Find(name);
+            grid.ScrollIntoView(grid.Items[index]);
+            Run();
+        }
+
+        /// <summary>Presses the key (Enter, Space, Up, Down) in the element of that name.</summary>
+        public void Press(string name, Key key)
+        {
+            Find(name).RaiseKeyDown(key);
+            Run();
+        }
+
         /// <summary>The file the person picks in the next file dialog.</summary>
         public void File(string path)
         {
@@ -166,12 +192,14 @@ namespace obnoVik.Host
         }
 
         /// <summary>
-        /// The element a person can act on now: in the dialog on top, or on the page when no dialog
-        /// is open. Its x:Name first, then a button or link showing the text, then any element showing it.
+        /// The element a person can act on now: in the popup on top (the full screen player), else in
+        /// the dialog on top, or on the page when no dialog is open. Its x:Name first, then a button or
+        /// link showing the text, then any element showing it.
         /// </summary>
         public FrameworkElement Find(string name)
         {
-            FrameworkElement scope = Container.Dialogs.LastOrDefault() ?? (FrameworkElement)Container.Content;
+            var popup = VisualTreeHelper.GetOpenPopups().LastOrDefault();
+            var scope = popup != null ? (FrameworkElement)popup.Child : Container.Dialogs.LastOrDefault() ?? (FrameworkElement)Container.Content;
             var elements = Visible(scope).ToList();
             var found = elements.FirstOrDefault(e => e.Name == name)
                         ?? elements.OfType<ButtonBase>().FirstOrDefault(b => Label(b) == name || Flat(b) == name)
@@ -183,7 +211,7 @@ namespace obnoVik.Host
             return found;
         }
 
-        /// <summary>The screen as text, one element a line ("\n"): the page, then each open dialog under its type's name.</summary>
+        /// <summary>The screen as text, one element a line ("\n"): the page, then each open dialog under its type's name, then each open popup.</summary>
         public string Text
         {
             get
@@ -198,17 +226,17 @@ namespace obnoVik.Host
                         Print(text, child, 1);
                     }
                 }
+                foreach (var popup in VisualTreeHelper.GetOpenPopups())
+                {
+                    text.Append("== Popup\n");
+                    Print(text, (FrameworkElement)popup.Child, 1);
+                }
                 return text.ToString();
             }
         }
 
         private static IEnumerable<FrameworkElement> Children(FrameworkElement element)
         {
-            var popup = element as Popup;
-            if (popup != null && !popup.IsOpen)
-            {
-                return Enumerable.Empty<FrameworkElement>();
-            }
             return Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element))
                 .Select(i => (FrameworkElement)VisualTreeHelper.GetChild(element, i))
                 .Where(e => e.Visibility == Visibility.Visible);
@@ -222,6 +250,11 @@ namespace obnoVik.Host
         private static void Print(StringBuilder text, FrameworkElement element, int depth)
         {
             var shown = Shown(element);
+            var tip = element.GetValue(ToolTipService.ToolTipProperty);
+            if (tip != null)
+            {
+                shown = (shown == null ? string.Empty : shown + " ") + "(" + tip + ")";
+            }
             var items = element as ItemsControl;
             var printed = shown != null || items != null || element is BaseControl || element is TextBox || element is PasswordBox
                           || element is RadMaskedTextBox || element is RadRating || element is RangeBase
@@ -266,6 +299,16 @@ namespace obnoVik.Host
             if (element is RadMaskedTextBox)
             {
                 return "\"" + ((RadMaskedTextBox)element).Value + "\"";
+            }
+            var media = element as SmoothStreamingMediaElement;
+            if (media != null)
+            {
+                return string.Format(CultureInfo.InvariantCulture, "{0} {1}, volume {2}", media.CurrentState, media.Source ?? media.SmoothStreamingSource, media.Volume);
+            }
+            if (element is Image)
+            {
+                var source = ((Image)element).Source;
+                return source == null ? null : source.ToString();
             }
             if (element is RadRating)
             {

@@ -498,27 +498,27 @@ namespace System.Windows.Controls.Primitives
         }
     }
 
+    /// <summary>
+    /// Shows its child, while open, on the plug-in's layer above the page
+    /// (VisualTreeHelper.GetOpenPopups): the child is a root of its own, not an element of the tree
+    /// the popup stands in, so it may even hold the element that holds the popup.
+    /// </summary>
     [ContentProperty("Child")]
     public class Popup : FrameworkElement
     {
-        private UIElement child;
+        public UIElement Child { get; set; }
 
-        public UIElement Child
+        public bool IsOpen
         {
-            get { return child; }
+            get { return Application.Current.OpenPopups.Contains(this); }
             set
             {
-                RemoveLogicalChild(child);
-                child = value;
-                AddLogicalChild(child);
+                Application.Current.OpenPopups.Remove(this);
+                if (value)
+                {
+                    Application.Current.OpenPopups.Add(this);
+                }
             }
-        }
-
-        public bool IsOpen { get; set; }
-
-        internal override IEnumerable<FrameworkElement> LogicalChildren
-        {
-            get { return child is FrameworkElement ? new[] { (FrameworkElement)child } : Enumerable.Empty<FrameworkElement>(); }
         }
     }
 

@@ -1,8 +1,10 @@
 // Stand-in for Silverlight's System.Windows.Media, .Imaging and .Shapes: brushes and colours,
 // images and shapes as plain values (nothing is drawn), and VisualTreeHelper, through which a host
 // walks the elements on the screen.
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Controls.Primitives;
 
 namespace System.Windows.Media
 {
@@ -100,6 +102,12 @@ namespace System.Windows.Media
         {
             return ((FrameworkElement)reference).LogicalChildren.ElementAt(childIndex);
         }
+
+        /// <summary>The popups open on the plug-in, the last opened on top.</summary>
+        public static IEnumerable<Popup> GetOpenPopups()
+        {
+            return Application.Current.OpenPopups.ToList();
+        }
     }
 }
 
@@ -119,14 +127,18 @@ namespace System.Windows.Media.Imaging
 
         public Uri UriSource { get; set; }
 
+        private long length;
+
         public void SetSource(Stream streamSource)
         {
-            streamSource.CopyTo(Stream.Null);
+            var bytes = new MemoryStream();
+            streamSource.CopyTo(bytes);
+            length = bytes.Length;
         }
 
         public override string ToString()
         {
-            return UriSource == null ? "image" : UriSource.ToString();
+            return UriSource == null ? string.Format("image of {0} bytes", length) : UriSource.ToString();
         }
     }
 }

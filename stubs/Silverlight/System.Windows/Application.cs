@@ -1,6 +1,8 @@
 // Stand-in for Silverlight's Application, Deployment and the plug-in host: the running program, its
 // resources and its root element. The host (or a test) creates the program's Application and raises
 // its Startup; nothing is rendered.
+using System.Collections.Generic;
+using System.Windows.Controls.Primitives;
 using System.Windows.Interop;
 using System.Windows.Markup;
 
@@ -20,6 +22,9 @@ namespace System.Windows
         public ResourceDictionary Resources { get; } = new ResourceDictionary();
 
         public SilverlightHost Host { get; } = new SilverlightHost();
+
+        /// <summary>The open popups, the last opened on top.</summary>
+        internal List<Popup> OpenPopups { get; } = new List<Popup>();
 
         /// <summary>Setting it puts the element on the screen: it and its children are loaded.</summary>
         public UIElement RootVisual

@@ -1,8 +1,9 @@
 // Stand-in for Telerik's RadGridView (Telerik.Windows.Controls.GridView): a grid that keeps its
-// items and a single selection, and shows every item as a row (there is no viewport, so every row
-// is shown) whose cells show the columns' DataMemberBinding values, or the cell templates built for
-// the row's item. RowLoaded is raised for each row as it is shown. A cell edit is committed with
-// GridViewCell.CommitEdit, which raises CellValidating and CellEditEnded.
+// items and a single selection, and makes every item a row whose cells show the columns'
+// DataMemberBinding values, or the cell templates built for the row's item. Its viewport holds ten
+// rows, from the top of a new ItemsSource on: RowLoaded is raised for a row as it comes into view,
+// when it is added there or when ScrollIntoView (a person scrolling) brings it in. A cell edit is
+// committed with GridViewCell.CommitEdit, which raises CellValidating and CellEditEnded.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,12 +21,19 @@ namespace Telerik.Windows.Controls
 {
     public class RadGridView : Selector
     {
+        private const int RowsInView = 10;
+        private int firstRowInView;
+
         public Collection<GridViewColumn> Columns { get; } = new Collection<GridViewColumn>();
 
         public new object ItemsSource
         {
             get { return base.ItemsSource; }
-            set { base.ItemsSource = (IEnumerable)value; }
+            set
+            {
+                firstRowInView = 0;
+                base.ItemsSource = (IEnumerable)value;
+            }
         }
 
         public new DataItemCollection Items
@@ -44,9 +52,23 @@ namespace Telerik.Windows.Controls
 
         public event EventHandler<GridViewCellEditEndedEventArgs> CellEditEnded;
 
-        /// <summary>Every row is shown already.</summary>
+        /// <summary>Scrolls the least that brings the item's row into view; RowLoaded for each row that comes in.</summary>
         public void ScrollIntoView(object dataItem)
         {
+            var index = Items.IndexOf(dataItem);
+            if (index < 0)
+            {
+                return;
+            }
+            var old = firstRowInView;
+            firstRowInView = index < old ? index : Math.Max(old, index - RowsInView + 1);
+            for (var i = firstRowInView; i < Math.Min(firstRowInView + RowsInView, Items.Count); i++)
+            {
+                if (i < old || i >= old + RowsInView)
+                {
+                    OnRowLoaded((GridViewRow)LogicalChildren.ElementAt(i));
+                }
+            }
         }
 
         internal override ItemCollection CreateItemCollection()
@@ -68,9 +90,18 @@ namespace Telerik.Windows.Controls
 
         internal override void OnContainerAdded(FrameworkElement container, object item)
         {
+            var index = LogicalChildren.ToList().IndexOf(container);
+            if (index >= firstRowInView && index < firstRowInView + RowsInView)
+            {
+                OnRowLoaded((GridViewRow)container);
+            }
+        }
+
+        private void OnRowLoaded(GridViewRow row)
+        {
             if (RowLoaded != null)
             {
-                RowLoaded(this, new RowLoadedEventArgs((GridViewRow)container, item));
+                RowLoaded(this, new RowLoadedEventArgs(row, row.Item));
             }
         }
 
