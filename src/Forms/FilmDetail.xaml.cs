@@ -905,6 +905,8 @@ namespace obnoVik.Client.Forms
                     if (eventArgs.Error == null)
                     {
                         CheckCanRate();
+                        // The average shown is no new rating: its change is swallowed as at load.
+                        ratingControl_Loaded = false;
                         rateControl.Value = (double)eventArgs.Result;
 
                     }

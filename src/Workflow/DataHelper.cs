@@ -33,6 +33,8 @@ namespace obnoVik.Client.Workflow
             if (IsSourceReady(player._vrPlayer))
             {
                 player._vrPlayer.player.Stop();    
+                player._vrPlayer.player.Source = null;
+                player._vrPlayer.player.SmoothStreamingSource = null;
             }
             
             player._vrPlayer.player.AutoPlay = false;
