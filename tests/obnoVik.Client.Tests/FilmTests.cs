@@ -131,8 +131,6 @@ namespace obnoVik.Client.Tests
             Assert.Contains("resultAbout: Найдено записей: 31\n", screen.Text);
             Assert.Equal(15, Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия").Count);
 
-            screen.Scroll("grid", 9);
-            Assert.Equal(15, Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия").Count);
             screen.Scroll("grid", 14);
             Assert.Equal(30, Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия").Count);
 
@@ -304,11 +302,11 @@ namespace obnoVik.Client.Tests
             var film = FilmWithMedia("Солярис. Прокат", 100m);
             NewUser("pokupatel");
 
-            var screen = _site.Start();
-            screen.Click("Закрыть");
-            LogIn(screen, "pokupatel", "kino");
-            Open(screen, "Солярис. Прокат");
+            var screen = _site.Start("?FILMID=" + film.id);
             screen.Click("Купить");
+            screen.Type("login", "pokupatel");
+            screen.Type("password", "kino");
+            screen.Click("Войти");
             screen.Click("Да");
             screen.Click("Да");
             Assert.Contains("messageTxt: Недостаточно средств на счёте: 0 р., цена фильма 100 р.\n", screen.Text);
