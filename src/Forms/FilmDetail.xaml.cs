@@ -691,8 +691,7 @@ namespace obnoVik.Client.Forms
 
         /// <summary>
         /// The value sent is the opposite of the film's stored flag. On failure the checkbox is
-        /// toggled back. Unlike the age and smooth-streaming handlers, the Film object is not
-        /// updated on success.
+        /// toggled back; on success the film follows it.
         /// </summary>
         private void recomendEdit_Clicked(object sender, RoutedEventArgs e)
         {
@@ -707,12 +706,16 @@ namespace obnoVik.Client.Forms
                                    var chek = (CheckBox)sender;
                                    chek.IsChecked = !chek.IsChecked;
                                }
+                               else
+                               {
+                                   Film.IsModeratorRecomended = ((CheckBox)sender).IsChecked.Value;
+                               }
                            }),
                            Film.id, !Film.IsModeratorRecomended);
         }
 
         /// <summary>
-        /// Same toggle-and-revert pattern as the recommendation flag. Film.IsPublic is not updated.
+        /// Same toggle-and-revert pattern as the recommendation flag.
         /// </summary>
         private void publicEdit_Clicked(object sender, RoutedEventArgs e)
         {
@@ -725,6 +728,10 @@ namespace obnoVik.Client.Forms
                 {
                     var chek = (CheckBox)sender;
                     chek.IsChecked = !chek.IsChecked;
+                }
+                else
+                {
+                    Film.IsPublic = ((CheckBox)sender).IsChecked.Value;
                 }
             }),
                            Film.id, !Film.IsPublic);

@@ -108,7 +108,7 @@ namespace obnoVik.Host
             Run();
         }
 
-        /// <summary>Types the text into the field of that name (a number into a rating or a slider).</summary>
+        /// <summary>Types the text into the field of that name (a number into a rating or a slider, a value into the selected row of a grid).</summary>
         public void Type(string name, string text)
         {
             var element = Find(name);
@@ -132,6 +132,13 @@ namespace obnoVik.Host
             else if (element is RangeBase)
             {
                 ((RangeBase)element).Value = double.Parse(text, CultureInfo.InvariantCulture);
+            }
+            else if (element is RadGridView)
+            {
+                // Typing on a grid edits the first value cell of its selected row.
+                var grid = (RadGridView)element;
+                var row = Children(grid).OfType<GridViewRow>().First(r => r.Item == grid.SelectedItem);
+                row.Cells.First(c => c.Column is GridViewDataColumn).CommitEdit(text);
             }
             else
             {
@@ -175,7 +182,7 @@ namespace obnoVik.Host
             var elements = Visible(scope).ToList();
             var found = elements.FirstOrDefault(e => e.Name == name)
                         ?? elements.OfType<ButtonBase>().FirstOrDefault(b => Label(b) == name || Flat(b) == name)
-                        ?? elements.FirstOrDefault(e => e is TextBlock && ((TextBlock)e).Text == name);
+                        ?? elements.FirstOrDefault(e => e is TextBlock && ((TextBlock)e).Text?.Trim() == name.Trim());
             if (found == null)
             {
                 throw new ArgumentException("No «" + name + "» on " + scope.GetType().Name);
