@@ -833,14 +833,14 @@ namespace obnoVik.Client.MainService {
     [System.Runtime.Serialization.DataContractAttribute(Name="FileEntry", Namespace="http://schemas.datacontract.org/2004/07/jSLCore.Contracts.Common", IsReference=true)]
     public partial class FileEntry : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private uint SizeKBField;
+        private long SizeKBField;
         
         private string URLField;
         
         private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public uint SizeKB {
+        public long SizeKB {
             get {
                 return this.SizeKBField;
             }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
@@ -175,10 +176,19 @@ namespace obnoVik.Host
         /// <summary>
         /// The element a person can act on now: in the dialog on top, or on the page when no dialog
         /// is open. Its x:Name first, then a button or link showing the text, then any element showing it.
+        /// "grid[2] Удалить" is that element in the row 2 of the grid or list named grid.
         /// </summary>
         public FrameworkElement Find(string name)
         {
             FrameworkElement scope = Container.Dialogs.LastOrDefault() ?? (FrameworkElement)Container.Content;
+            var row = Regex.Match(name, @"^(\S+)\[(\d+)\] (.+)$");
+            return row.Success
+                       ? Find(Children(Find(row.Groups[1].Value)).ElementAt(int.Parse(row.Groups[2].Value)), row.Groups[3].Value)
+                       : Find(scope, name);
+        }
+
+        private static FrameworkElement Find(FrameworkElement scope, string name)
+        {
             var elements = Visible(scope).ToList();
             var found = elements.FirstOrDefault(e => e.Name == name)
                         ?? elements.OfType<ButtonBase>().FirstOrDefault(b => Label(b) == name || Flat(b) == name)

@@ -13,6 +13,7 @@ namespace obnoVik.Web
     {
         private readonly List<Film> _films = new List<Film>();
         private readonly List<Genre> _genres = new List<Genre>();
+        private readonly SortedSet<string> _tags = new SortedSet<string>(StringComparer.CurrentCultureIgnoreCase);
         private readonly List<Comment> _comments = new List<Comment>();
         private readonly List<Photo> _photos = new List<Photo>();
         private readonly Dictionary<int, byte[]> _photoBytes = new Dictionary<int, byte[]>();
@@ -153,7 +154,7 @@ namespace obnoVik.Web
 
         public void SetFilmTags(int id, string tags)
         {
-            Edit(id, Permission.ChangeFilmAdvanced, f => f.Tags = tags, "тэги " + tags);
+            Edit(id, Permission.ChangeFilmAdvanced, f => { f.Tags = tags; _tags.UnionWith(TagsOf(f)); }, "тэги " + tags);
         }
 
         public void SetFilmIsAgeNeed(int id, bool needAge)
@@ -252,18 +253,17 @@ namespace obnoVik.Web
             }
         }
 
+        /// <summary>The tag cloud: every tag a film was given, until it is deleted from the cloud.</summary>
         public string[] GetAllTags()
         {
-            return _films.SelectMany(TagsOf).Distinct(StringComparer.CurrentCultureIgnoreCase).OrderBy(t => t).ToArray();
+            return _tags.ToArray();
         }
 
+        /// <summary>Deletes the tag from the cloud; the films marked with it keep it, as the client warns.</summary>
         public void DeleteTag(string tag)
         {
             Demand(Permission.ChangeFilmAdvanced);
-            foreach (var film in _films)
-            {
-                film.Tags = string.Join(Constants.TagDelimiter, TagsOf(film).Where(t => !string.Equals(t, tag, StringComparison.CurrentCultureIgnoreCase)));
-            }
+            _tags.Remove(tag);
             Log(LogType.UserAction, "Удалён тэг " + tag);
         }
 
@@ -314,13 +314,13 @@ namespace obnoVik.Web
 
         #region Server files
 
-        /// <summary>The stored files that no film uses as its source or trailer.</summary>
+        /// <summary>The stored files that no film uses as its source or trailer; SizeKB holds bytes, as the client's SizeConverter reads it.</summary>
         public FileEntry[] GetFreeFiles()
         {
             Demand(Permission.SetFilmSources);
             return new DirectoryInfo(_files).GetFiles()
                 .Where(file => !_films.Any(f => f.SourceUri == file.Name || f.TrailerUri == file.Name))
-                .Select(file => new FileEntry { Name = file.Name, SizeKB = (uint)(file.Length / 1024), URL = BaseAddress + Uri.EscapeDataString(file.Name) })
+                .Select(file => new FileEntry { Name = file.Name, SizeKB = file.Length, URL = BaseAddress + Uri.EscapeDataString(file.Name) })
                 .ToArray();
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using obnoVik.Client.Controls;
 using obnoVik.Client.MainService;
 using obnoVik.Host;
 
@@ -9,13 +10,24 @@ namespace obnoVik.Client.Tests
 {
     /// <summary>The administrator's film jobs, done on a new film's detail as a person does them.</summary>
     [Collection("Site")]
-    public class AdminFilmTests
+    public class AdminFilmTests : IDisposable
     {
+        /// <summary>Two small PNG images, one red pixel and one blue.</summary>
+        private static readonly byte[] Red = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGM4wcAAAAJcAMlDyBJGAAAAAElFTkSuQmCC");
+        private static readonly byte[] Blue = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGNgYDgBAADMAMkncsFaAAAAAElFTkSuQmCC");
+
         private readonly SiteFixture _site;
+        private readonly string _temp = Path.Combine(Path.GetTempPath(), "obnoVik.AdminFilmTests." + Guid.NewGuid().ToString("N"));
 
         public AdminFilmTests(SiteFixture site)
         {
             _site = site;
+            Directory.CreateDirectory(_temp);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_temp, true);
         }
 
         [Fact]
@@ -79,6 +91,40 @@ namespace obnoVik.Client.Tests
         }
 
         [Fact]
+        public void TagsAreTypedAddedFromTheCloudAndRemovedWithoutDuplicatesAndADeletedTagLeavesTheCloud()
+        {
+            var screen = NewFilm("Тэги", out var id);
+            screen.Click("Тэги: ");
+            screen.Select("currentGrid", 0);
+            screen.Type("currentGrid", "цак");
+            screen.Click("Сохранить");
+            screen.Click("Тэги: ");
+            screen.Select("currentGrid", 0);
+            screen.Type("currentGrid", "");
+            Assert.Contains("[0] ЦАК | Убрать\n  TextBox", screen.Text);
+            screen.Type("currentGrid", "плюк");
+            screen.Select("allGrid", Row(screen, "ЦАК | Удалить"));
+            screen.Select("allGrid", Row(screen, "ЦАК | Удалить"));
+            Assert.Contains("[0] ЦАК | Убрать\n    [1] плюк | Убрать\n  TextBox", screen.Text);
+            screen.Click("Сохранить");
+            Assert.Contains("TextBlock: Тэги: \n  TextBlock: ЦАК;ПЛЮК\n", screen.Text);
+            Assert.Equal("ЦАК;ПЛЮК", Film(id).Tags);
+
+            screen.Click("Тэги: ");
+            screen.Select("currentGrid", 1);
+            screen.Type("currentGrid", "Цак");
+            Assert.Contains("[0] ЦАК | Убрать\n  TextBox", screen.Text);
+            screen.Click("currentGrid[0] Убрать");
+            screen.Click("allGrid[" + Row(screen, "ПЛЮК | Удалить") + "] Удалить");
+            screen.Click("Да");
+            Assert.DoesNotContain("ПЛЮК", screen.Text.Substring(screen.Text.IndexOf("== TagsDetail")));
+            Assert.DoesNotContain("ПЛЮК", _site.Site.GetAllTags());
+            Assert.Equal("ЦАК;ПЛЮК", Film(id).Tags);
+            screen.Click("Сохранить");
+            Assert.Equal("", Film(id).Tags);
+        }
+
+        [Fact]
         public void EachFlagTogglesOnAndOffAgain()
         {
             var screen = NewFilm("Флаги", out var id);
@@ -99,20 +145,163 @@ namespace obnoVik.Client.Tests
             Assert.False(film.IsModeratorRecomended || film.IsPublic || film.AgeNeed || film.IsSmoothStreaming);
         }
 
+        [Fact]
+        public void TheSourceIsTypedAndTheTrailerPickedFromTheServerFilesAndThePlayerPlaysThem()
+        {
+            var screen = NewFilm("Источник", out var id);
+            _site.Site.StoreFile("istochnik.mp4", new MemoryStream(new byte[100]));
+            _site.Site.StoreFile("trailer.mp4", new MemoryStream(new byte[100]));
+            screen.Click("Сменить источник");
+            screen.Type("txt", "istochnik.mp4");
+            screen.Click("ОК");
+            screen.Click("Смотреть фильм");
+            Assert.Equal("Playing " + Media("istochnik.mp4"), Playing(screen));
+
+            screen.Click("Сменить трейлер");
+            screen.Click("Файлы на сервере...");
+            Assert.DoesNotContain("istochnik.mp4", screen.Text);
+            screen.Select("grid", Row(screen, "trailer.mp4"));
+            Assert.Contains("RadMaskedTextBox txt: \"trailer.mp4\"\n", screen.Text);
+            screen.Click("ОК");
+            var film = Film(id);
+            Assert.Equal(new[] { "istochnik.mp4", "trailer.mp4" }, new[] { film.SourceUri, film.TrailerUri });
+
+            screen = _site.Start("?FILMID=" + id);
+            screen.Click("Смотреть трейлер");
+            Assert.Equal("Playing " + Media("trailer.mp4"), Playing(screen));
+        }
+
+        [Fact]
+        public void ServerFilesAreUploadedListedPreviewedAndDeleted()
+        {
+            var screen = NewFilm("Файлы", out _);
+            screen.Click("Сменить источник");
+            screen.Click("Файлы на сервере...");
+            screen.Click("Загрузить файл");
+            screen.File(TempFile("plyuk.mp4", new byte[3000]));
+            screen.Click("Обзор...");
+            Assert.DoesNotContain("== FileUpload", screen.Text);
+            Assert.Contains("[0] plyuk.mp4 | ", screen.Text);
+
+            screen.Click("Обновить");
+            var row = Row(screen, "plyuk.mp4");
+            Assert.Contains("[" + row + "] plyuk.mp4 | 0 Мб | Просмотр | Удалить\n", screen.Text);
+            screen.Click("grid[" + row + "] Просмотр");
+            Assert.Contains("== PlayFile\n", screen.Text);
+            Assert.Equal("Playing " + Media("plyuk.mp4"), Playing(screen));
+            screen.Click("Закрыть");
+
+            screen.Click("grid[" + row + "] Удалить");
+            Assert.DoesNotContain("plyuk.mp4", screen.Text);
+            screen.Click("Обновить");
+            Assert.DoesNotContain("plyuk.mp4", screen.Text);
+        }
+
+        [Fact]
+        public void TheCoverAndThePosterAreChangedFromAFileAndSavedToAFile()
+        {
+            var screen = NewFilm("Обложка", out var id);
+            screen.File(TempFile("cover.png", Red));
+            screen.Click("Сменить обложку");
+            Assert.Equal(Red, _site.Site.GetBigCover(id));
+            screen.File(TempFile("poster.png", Blue));
+            screen.Click("Сменить постер");
+            Assert.Equal(Blue, _site.Site.GetFilmLastPhoto(id));
+
+            var saved = TempFile("saved.png", new byte[0]);
+            screen.File(saved);
+            screen.Click("Сохранить обложку");
+            Assert.Equal(Red, File.ReadAllBytes(saved));
+            screen.File(saved);
+            screen.Click("Сохранить постер");
+            Assert.Equal(Blue, File.ReadAllBytes(saved));
+
+            var big = TempFile("big.png", new byte[0]);
+            using (var file = File.OpenWrite(big))
+            {
+                file.SetLength(30000001);
+            }
+            screen.File(big);
+            screen.Click("Сменить обложку");
+            Assert.Contains("messageTxt: Размер файла слишком большой\n", screen.Text);
+            Assert.Equal(Red, _site.Site.GetBigCover(id));
+        }
+
+        [Fact]
+        public void AFilmIsDeletedAfterTheQuestionAndIsGoneFromSearchAndTheBackEnd()
+        {
+            var screen = NewFilm("Удаляемый", out var id);
+            screen.Click("Удалить фильм");
+            screen.Click("Нет");
+            Assert.NotNull(Film(id));
+
+            screen.Click("Удалить фильм");
+            Assert.Contains("messageTxt: После удаления фильма станут недосупными комментарии пользователей и статистика по оплате. Продолжить?Удаляемый\n", screen.Text);
+            screen.Click("Да");
+            Assert.DoesNotContain("FilmDetail", screen.Text);
+            Assert.Null(Film(id));
+            screen.Click("Поиск");
+            Assert.Contains("resultAbout: Найдено записей: ", screen.Text);
+            Assert.DoesNotContain("Удаляемый", screen.Text);
+        }
+
+        [Fact]
+        public void WithoutThePermissionTheEditingElementsAreHiddenOrRefused()
+        {
+            var screen = NewFilm("Чужой фильм", out var id);
+            screen.Click("Опубликован");
+            screen = _site.Start();
+            screen.Click("Закрыть");
+            screen.Click("Вход");
+            screen.Click("Регистрация");
+            screen.Type("login", "bezprav");
+            screen.Type("pwd", "kino");
+            screen.Type("mail", "bezprav@localhost");
+            screen.Click("Зарегистрироваться");
+            _site.SignIn("admin", "admin");
+            _site.Site.ManualAcceptMail("bezprav");
+            screen.Type("login", "bezprav");
+            screen.Type("password", "kino");
+            screen.Click("Войти");
+            Assert.Contains("userName: bezprav\n", screen.Text);
+            Assert.DoesNotContain("Добавить фильм", screen.Text);
+            screen.Click("Поиск");
+            screen.Select("grid", Row(screen, "Чужой фильм"));
+
+            foreach (var button in new[] { "Смотреть фильм", "Сменить источник", "Сменить трейлер", "Сменить обложку", "Сменить постер", "Удалить фильм" })
+            {
+                Assert.DoesNotContain("Button: " + button + "\n", screen.Text);
+            }
+            screen.Click("Рекомендуем");
+            Assert.Contains("CheckBox: [ ] Рекомендуем\n", screen.Text);
+            screen.Click("Название: ");
+            Assert.DoesNotContain("jAskForStringBox", screen.Text);
+            Edit(screen, "Страна: ", "Плюк");
+            Assert.Contains("messageTxt: Недостаточно прав для этого действия\n", screen.Text);
+            var film = Film(id);
+            Assert.False(film.IsModeratorRecomended);
+            Assert.Null(film.Country);
+        }
+
         /// <summary>Starts the program, signs in as the administrator and opens a new film of that name.</summary>
         private Screen NewFilm(string name, out int id)
         {
             var screen = _site.Start();
             screen.Click("Закрыть");
-            screen.Click("Вход");
-            screen.Type("login", "admin");
-            screen.Type("password", "admin");
-            screen.Click("Войти");
+            LogIn(screen, "admin", "admin");
             screen.Click("Добавить фильм");
             screen.Type("nameTxt", name);
             screen.Click("Создать");
             id = int.Parse(Regex.Match(screen.Text, @"FILMID=(\d+)").Groups[1].Value);
             return screen;
+        }
+
+        private static void LogIn(Screen screen, string login, string password)
+        {
+            screen.Click("Вход");
+            screen.Type("login", login);
+            screen.Type("password", password);
+            screen.Click("Войти");
         }
 
         /// <summary>Clicks the field's row and types the text into its prompt, then OK.</summary>
@@ -121,6 +310,33 @@ namespace obnoVik.Client.Tests
             screen.Click(field);
             screen.Type("valueTxt", text);
             screen.Click("ОК");
+        }
+
+        /// <summary>A file of the test's temp folder with these bytes.</summary>
+        private string TempFile(string name, byte[] bytes)
+        {
+            var path = Path.Combine(_temp, name);
+            File.WriteAllBytes(path, bytes);
+            return path;
+        }
+
+        /// <summary>The row of a grid or list on the screen that shows these cells.</summary>
+        private static int Row(Screen screen, string cells)
+        {
+            return int.Parse(Regex.Match(screen.Text, @"\[(\d+)\] ([^\n]* \| )?" + Regex.Escape(cells) + @"( \||\n)").Groups[1].Value);
+        }
+
+        /// <summary>The address of a stored media file.</summary>
+        private string Media(string name)
+        {
+            return _site.App.Urls.First() + "/" + name;
+        }
+
+        /// <summary>The state and the source of the player on top.</summary>
+        private static string Playing(Screen screen)
+        {
+            var player = ((VRPlayerWrapper)screen.Find("player"))._vrPlayer.player;
+            return player.CurrentState + " " + player.Source;
         }
 
         /// <summary>The film as the back end holds it.</summary>

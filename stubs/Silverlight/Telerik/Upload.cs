@@ -1,14 +1,14 @@
-// Stand-in for Telerik's RadUpload: when a person picks a file (ShowFileDialog, answered like the
-// file dialogs by FileDialogAnswers), it posts the file to its UploadServiceUrl (relative to the page
-// address) as the multipart form field "file", and raises its events with the handler's answer. The
-// answer is read as form-encoded pairs ("FileNameResult=name&...") or a JSON object of them, which
+// Stand-in for Telerik's RadUpload: when a person picks a file with its browse button (ShowFileDialog,
+// answered like the file dialogs by FileDialogAnswers), it posts the file to its UploadServiceUrl
+// (relative to the page address) as the multipart form field "file", and raises its events with the
+// handler's answer. The answer is read as form-encoded pairs ("FileNameResult=name&..."), which
 // become HandlerData.CustomData.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Text.Json;
+using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 
@@ -16,7 +16,19 @@ namespace Telerik.Windows.Controls
 {
     public class RadUpload : Control
     {
+        private readonly Button browse = new Button { Content = "Обзор..." };
         private int uploads;
+
+        public RadUpload()
+        {
+            browse.Click += (sender, e) => ShowFileDialog();
+            AddLogicalChild(browse);
+        }
+
+        internal override IEnumerable<FrameworkElement> LogicalChildren
+        {
+            get { return new[] { browse }; }
+        }
 
         public string UploadServiceUrl { get; set; }
 
@@ -73,13 +85,7 @@ namespace Telerik.Windows.Controls
 
         private static Dictionary<string, object> Pairs(string answer)
         {
-            answer = answer.Trim();
-            if (answer.StartsWith("{"))
-            {
-                return JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(answer)
-                    .ToDictionary(p => p.Key, p => (object)(p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString() : p.Value.ToString()));
-            }
-            return answer.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries)
+            return answer.Trim().Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(pair => pair.Split(new[] { '=' }, 2))
                 .ToDictionary(pair => Uri.UnescapeDataString(pair[0]), pair => (object)(pair.Length > 1 ? Uri.UnescapeDataString(pair[1]) : string.Empty));
         }
