@@ -1,6 +1,6 @@
 // The browser plug-in's part that the host and the tests share: it starts the program at a page
 // address on a fresh dispatcher, and then acts on the screen as a person would. It finds an element
-// by its x:Name or by the text it shows, clicks, types, selects and answers the next file dialog,
+// by its x:Name or by the text it shows, clicks, types, selects, presses a key and answers the next file dialog,
 // runs the program until it is idle, and prints the screen as text: the page, then every open
 // dialog, each element a person reads or acts on with its name and what it shows.
 using System;
@@ -12,7 +12,9 @@ using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Input;
 using System.Windows.Media;
+using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using jSLCore.Client.Presentation.ApplicationContainer;
 using jSLCore.Client.Presentation.BaseControl;
@@ -59,7 +61,7 @@ namespace obnoVik.Host
             }
         }
 
-        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, file PATH or show; then the windows the page asked to open and the screen.</summary>
+        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, press NAME KEY, file PATH or show; then the windows the page asked to open and the screen.</summary>
         public string Execute(string command)
         {
             var words = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -75,13 +77,16 @@ namespace obnoVik.Host
                 case "select":
                     Select(rest.Substring(0, rest.LastIndexOf(' ')), int.Parse(words.Last()));
                     break;
+                case "press":
+                    Press(rest.Substring(0, rest.LastIndexOf(' ')), (Key)Enum.Parse(typeof(Key), words.Last()));
+                    break;
                 case "file":
                     File(rest);
                     break;
                 case "show":
                     break;
                 default:
-                    throw new ArgumentException("Commands: click NAME, type NAME TEXT, select NAME INDEX, file PATH, show, quit");
+                    throw new ArgumentException("Commands: click NAME, type NAME TEXT, select NAME INDEX, press NAME KEY, file PATH, show, quit");
             }
             var text = new StringBuilder();
             foreach (var call in HtmlPage.Window.Calls.Skip(windowCalls))
@@ -156,6 +161,13 @@ namespace obnoVik.Host
             {
                 throw new ArgumentException(name + " is no list to select from");
             }
+            Run();
+        }
+
+        /// <summary>Presses the key (Enter) in the element of that name.</summary>
+        public void Press(string name, Key key)
+        {
+            Find(name).RaiseKeyDown(key);
             Run();
         }
 
@@ -274,6 +286,12 @@ namespace obnoVik.Host
             if (element is RangeBase)
             {
                 return ((RangeBase)element).Value.ToString(CultureInfo.InvariantCulture);
+            }
+            var image = element as Image;
+            if (image != null)
+            {
+                var bitmap = image.Source as BitmapImage;
+                return bitmap == null || bitmap.UriSource == null ? null : bitmap.UriSource.OriginalString;
             }
             if (element is Selector)
             {

@@ -67,12 +67,12 @@ namespace System.Windows.Controls
 
         internal DataGridRow(IEnumerable<DataGridColumn> columns, object item)
         {
-            DataContext = item;
             cells = columns.Select(c => c.GenerateElement()).ToList();
             foreach (var cell in cells)
             {
                 AddLogicalChild(cell);
             }
+            DataContext = item;
         }
 
         internal override IEnumerable<FrameworkElement> LogicalChildren
