@@ -1113,6 +1113,8 @@ namespace obnoVik.Client.MainService {
         
         private string LoginField;
         
+        private bool IsLockedField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Age {
             get {
@@ -1175,6 +1177,19 @@ namespace obnoVik.Client.MainService {
                 if ((object.ReferenceEquals(this.LoginField, value) != true)) {
                     this.LoginField = value;
                     this.RaisePropertyChanged("Login");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsLocked {
+            get {
+                return this.IsLockedField;
+            }
+            set {
+                if ((IsLockedField.Equals(value) != true)) {
+                    this.IsLockedField = value;
+                    this.RaisePropertyChanged("IsLocked");
                 }
             }
         }

@@ -20,7 +20,8 @@ namespace obnoVik.Web
                            Age = account.AgeDone ? 18 : 0,
                            CreateDate = account.CreateDate,
                            LastDateLogin = account.LastDateLogin,
-                           Role = account.RoleId
+                           Role = account.RoleId,
+                           IsLocked = !account.IsEnabled
                        };
         }
 
