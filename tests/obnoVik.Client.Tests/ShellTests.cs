@@ -171,7 +171,7 @@ namespace obnoVik.Client.Tests
             Assert.Contains("mainLink: Главная\n  HyperlinkButton searchLink: Поиск {#FFFFA500}\n", screen.Text);
         }
 
-        private static void LogIn(Screen screen, string login, string password)
+        internal static void LogIn(Screen screen, string login, string password)
         {
             screen.Click("Вход");
             screen.Type("login", login);
