@@ -67,8 +67,8 @@ namespace System.Windows.Controls
 
         internal DataGridRow(IEnumerable<DataGridColumn> columns, object item)
         {
-            DataContext = item;
             cells = columns.Select(c => c.GenerateElement()).ToList();
+            DataContext = item;
             foreach (var cell in cells)
             {
                 AddLogicalChild(cell);
