@@ -58,7 +58,8 @@ namespace obnoVik.Web
             ((IApplicationBuilder)app).UseSoapEndpoint<IMainService>("/MainService.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<jSLAuthorizationService>("/jSLAuthorizationService.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
 
-            // RadUpload posts the chosen file as the form field "file"; the answer is the stored name.
+            // RadUpload posts the chosen file as the form field "file"; the answer is the stored name
+            // as the handler's custom data FileNameResult, which the upload dialog reads.
             app.MapPost("/UploadHandler.ashx", async context =>
             {
                 var form = await context.Request.ReadFormAsync();
@@ -66,7 +67,7 @@ namespace obnoVik.Web
                 try
                 {
                     await using var content = file.OpenReadStream();
-                    await context.Response.WriteAsync(app.Services.GetRequiredService<SiteData>().StoreFile(file.FileName, content));
+                    await context.Response.WriteAsync("FileNameResult=" + Uri.EscapeDataString(app.Services.GetRequiredService<SiteData>().StoreFile(file.FileName, content)));
                 }
                 catch (FaultException fault)
                 {
