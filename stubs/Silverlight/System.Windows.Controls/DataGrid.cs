@@ -73,6 +73,7 @@ namespace System.Windows.Controls
             {
                 AddLogicalChild(cell);
             }
+            DataContext = item;
         }
 
         internal override IEnumerable<FrameworkElement> LogicalChildren
