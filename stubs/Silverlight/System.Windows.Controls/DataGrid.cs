@@ -68,7 +68,6 @@ namespace System.Windows.Controls
         internal DataGridRow(IEnumerable<DataGridColumn> columns, object item)
         {
             cells = columns.Select(c => c.GenerateElement()).ToList();
-            DataContext = item;
             foreach (var cell in cells)
             {
                 AddLogicalChild(cell);
