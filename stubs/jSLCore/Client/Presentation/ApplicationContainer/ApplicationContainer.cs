@@ -5,7 +5,6 @@
 // container's data and hands it each parameter of the page address. It shows the login dialog
 // (AuthorizationControl) and signs out through the site's authorization service.
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Browser;
@@ -18,7 +17,7 @@ namespace jSLCore.Client.Presentation.ApplicationContainer
 {
     public class ApplicationContainer : UserControl
     {
-        private readonly ObservableCollection<DialogControl> dialogs = new ObservableCollection<DialogControl>();
+        private readonly List<DialogControl> dialogs = new List<DialogControl>();
 
         /// <summary>A new container is a new start of the program: nobody is signed in yet.</summary>
         public ApplicationContainer()
@@ -44,9 +43,9 @@ namespace jSLCore.Client.Presentation.ApplicationContainer
         }
 
         /// <summary>The open dialogs, the last one on top.</summary>
-        public ReadOnlyObservableCollection<DialogControl> Dialogs
+        public IList<DialogControl> Dialogs
         {
-            get { return new ReadOnlyObservableCollection<DialogControl>(dialogs); }
+            get { return dialogs.AsReadOnly(); }
         }
 
         /// <summary>The titles of the background work running now; empty when the program is idle.</summary>
@@ -63,7 +62,10 @@ namespace jSLCore.Client.Presentation.ApplicationContainer
             }
         }
 
-        /// <summary>Shows the login dialog; loggedIn is called once the user is signed in.</summary>
+        /// <summary>
+        /// Shows the login dialog; loggedIn is called once the user is signed in. The program always
+        /// passes true as allowCancel: the dialog always has its Cancel button.
+        /// </summary>
         public void ShowAuthorizationDialog(bool allowCancel, DataSelectedEventHandler loggedIn)
         {
             AuthorizationControl.ShowDialog(loggedIn);
