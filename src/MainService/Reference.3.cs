@@ -833,14 +833,14 @@ namespace obnoVik.Client.MainService {
     [System.Runtime.Serialization.DataContractAttribute(Name="FileEntry", Namespace="http://schemas.datacontract.org/2004/07/jSLCore.Contracts.Common", IsReference=true)]
     public partial class FileEntry : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private uint SizeKBField;
+        private long SizeKBField;
         
         private string URLField;
         
         private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public uint SizeKB {
+        public long SizeKB {
             get {
                 return this.SizeKBField;
             }
@@ -1113,6 +1113,8 @@ namespace obnoVik.Client.MainService {
         
         private string LoginField;
         
+        private bool IsLockedField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Age {
             get {
@@ -1175,6 +1177,19 @@ namespace obnoVik.Client.MainService {
                 if ((object.ReferenceEquals(this.LoginField, value) != true)) {
                     this.LoginField = value;
                     this.RaisePropertyChanged("Login");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsLocked {
+            get {
+                return this.IsLockedField;
+            }
+            set {
+                if ((IsLockedField.Equals(value) != true)) {
+                    this.IsLockedField = value;
+                    this.RaisePropertyChanged("IsLocked");
                 }
             }
         }

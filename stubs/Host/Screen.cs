@@ -1,6 +1,6 @@
 // The browser plug-in's part that the host and the tests share: it starts the program at a page
 // address on a fresh dispatcher, and then acts on the screen as a person would. It finds an element
-// by its x:Name or by the text it shows, clicks, types, selects and answers the next file dialog,
+// by its x:Name or by the text it shows, clicks, types, selects, presses a key and answers the next file dialog,
 // runs the program until it is idle, and prints the screen as text: the page, then every open
 // dialog, each element a person reads or acts on with its name and what it shows.
 using System;
@@ -8,12 +8,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
+using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using jSLCore.Client.Presentation.ApplicationContainer;
 using jSLCore.Client.Presentation.BaseControl;
@@ -116,7 +118,7 @@ namespace obnoVik.Host
             Run();
         }
 
-        /// <summary>Types the text into the field of that name (a number into a rating or a slider).</summary>
+        /// <summary>Types the text into the field of that name (a number into a rating or a slider, a value into the selected row of a grid).</summary>
         public void Type(string name, string text)
         {
             var element = Find(name);
@@ -143,6 +145,13 @@ namespace obnoVik.Host
             else if (element is RangeBase)
             {
                 ((RangeBase)element).Value = double.Parse(text, CultureInfo.InvariantCulture);
+            }
+            else if (element is RadGridView)
+            {
+                // Typing on a grid edits the first value cell of its selected row.
+                var grid = (RadGridView)element;
+                var row = Children(grid).OfType<GridViewRow>().First(r => r.Item == grid.SelectedItem);
+                row.Cells.First(c => c.Column is GridViewDataColumn).CommitEdit(text);
             }
             else
             {
@@ -195,15 +204,24 @@ namespace obnoVik.Host
         /// The element a person can act on now: in the popup on top (the full screen player), else in
         /// the dialog on top, or on the page when no dialog is open. Its x:Name first, then a button or
         /// link showing the text, then any element showing it.
+        /// "grid[2] Удалить" is that element in the row 2 of the grid or list named grid.
         /// </summary>
         public FrameworkElement Find(string name)
         {
             var popup = VisualTreeHelper.GetOpenPopups().LastOrDefault();
             var scope = popup != null ? (FrameworkElement)popup.Child : Container.Dialogs.LastOrDefault() ?? (FrameworkElement)Container.Content;
+            var row = Regex.Match(name, @"^(\S+)\[(\d+)\] (.+)$");
+            return row.Success
+                       ? Find(Children(Find(row.Groups[1].Value)).ElementAt(int.Parse(row.Groups[2].Value)), row.Groups[3].Value)
+                       : Find(scope, name);
+        }
+
+        private static FrameworkElement Find(FrameworkElement scope, string name)
+        {
             var elements = Visible(scope).ToList();
             var found = elements.FirstOrDefault(e => e.Name == name)
                         ?? elements.OfType<ButtonBase>().FirstOrDefault(b => Label(b) == name || Flat(b) == name)
-                        ?? elements.FirstOrDefault(e => e is TextBlock && ((TextBlock)e).Text == name);
+                        ?? elements.FirstOrDefault(e => e is TextBlock && ((TextBlock)e).Text?.Trim() == name.Trim());
             if (found == null)
             {
                 throw new ArgumentException("No «" + name + "» on " + scope.GetType().Name);
@@ -305,11 +323,6 @@ namespace obnoVik.Host
             {
                 return string.Format(CultureInfo.InvariantCulture, "{0} {1}, volume {2}", media.CurrentState, media.Source ?? media.SmoothStreamingSource, media.Volume);
             }
-            if (element is Image)
-            {
-                var source = ((Image)element).Source;
-                return source == null ? null : source.ToString();
-            }
             if (element is RadRating)
             {
                 return Convert.ToString(((RadRating)element).Value, CultureInfo.InvariantCulture);
@@ -317,6 +330,12 @@ namespace obnoVik.Host
             if (element is RangeBase)
             {
                 return ((RangeBase)element).Value.ToString(CultureInfo.InvariantCulture);
+            }
+            var image = element as Image;
+            if (image != null)
+            {
+                var bitmap = image.Source as BitmapImage;
+                return bitmap == null ? null : bitmap.UriSource == null ? bitmap.ToString() : bitmap.UriSource.OriginalString;
             }
             if (element is Selector)
             {

@@ -300,11 +300,11 @@ namespace obnoVik.Client.Tests
         public void ABoughtFilmPlaysInFullAndAShortBalanceIsRefused()
         {
             var film = FilmWithMedia("Солярис. Прокат", 100m);
-            NewUser("pokupatel");
+            NewUser("zakazchik");
 
             var screen = _site.Start("?FILMID=" + film.id);
             screen.Click("Купить");
-            screen.Type("login", "pokupatel");
+            screen.Type("login", "zakazchik");
             screen.Type("password", "kino");
             screen.Click("Войти");
             screen.Click("Да");
@@ -312,7 +312,7 @@ namespace obnoVik.Client.Tests
             Assert.Contains("messageTxt: Недостаточно средств на счёте: 0 р., цена фильма 100 р.\n", screen.Text);
             screen.Click("ОК");
 
-            _site.Site.TopUp("pokupatel", 150m);
+            _site.Site.TopUp("zakazchik", 150m);
             screen.Click("Купить");
             screen.Click("Да");
             screen.Click("Да");
