@@ -201,19 +201,19 @@ namespace obnoVik.Web
 
         public RoleDescription[] SearchRoles(string searchText)
         {
-            Demand(Permission.SuperVisor);
+            Demand(Permission.UserAdmin);
             return _roles.Where(r => r.Name.Contains(searchText ?? "", StringComparison.CurrentCultureIgnoreCase)).ToArray();
         }
 
         public void CreateRole(string name)
         {
-            Demand(Permission.SuperVisor);
+            Demand(Permission.UserAdmin);
             _roles.Add(new RoleDescription { id = Guid.NewGuid(), Name = name, Permissions = new int[0] });
         }
 
         public void DeleteRole(Guid id)
         {
-            Demand(Permission.SuperVisor);
+            Demand(Permission.UserAdmin);
             if (_accounts.Any(a => a.RoleId == id))
             {
                 throw Refuse("Роль назначена пользователям");
@@ -223,7 +223,7 @@ namespace obnoVik.Web
 
         public void SaveRole(RoleDescription role)
         {
-            Demand(Permission.SuperVisor);
+            Demand(Permission.UserAdmin);
             var stored = _roles.FirstOrDefault(r => r.id == role.id) ?? throw Refuse("Роль не найдена");
             stored.Name = role.Name;
             stored.Permissions = role.Permissions ?? new int[0];

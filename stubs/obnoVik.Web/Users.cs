@@ -241,7 +241,7 @@ namespace obnoVik.Web
 
         public SystemLog[] GetLogs()
         {
-            Demand(Permission.SuperVisor);
+            Demand(Permission.UserAdmin);
             return Enumerable.Reverse(_logs).ToArray();
         }
 
