@@ -145,7 +145,7 @@ namespace Microsoft.Web.Media.SmoothStreaming
                     SetState(SmoothStreamingMediaElementState.Closed);
                     if (MediaFailed != null)
                     {
-                        MediaFailed(this, new ExceptionRoutedEventArgs(error ?? new FileNotFoundException("No media at " + absolute)));
+                        MediaFailed(this, new ExceptionRoutedEventArgs());
                     }
                     return;
                 }

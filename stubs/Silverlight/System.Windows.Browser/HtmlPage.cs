@@ -42,11 +42,6 @@ namespace System.Windows.Browser
             Calls.Add("Navigate " + navigateToUri);
         }
 
-        public void Navigate(Uri navigateToUri, string target)
-        {
-            Calls.Add("Navigate " + navigateToUri + " " + target);
-        }
-
         public object Invoke(string name, params object[] args)
         {
             Calls.Add("Invoke " + name + " " + string.Join(" ", args));

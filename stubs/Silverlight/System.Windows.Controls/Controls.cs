@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Windows.Browser;
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 using System.Windows.Media;
@@ -26,7 +25,7 @@ namespace System.Windows.Controls
                     isEnabled = value;
                     if (IsEnabledChanged != null)
                     {
-                        IsEnabledChanged(this, new DependencyPropertyChangedEventArgs(!value, value));
+                        IsEnabledChanged(this, new DependencyPropertyChangedEventArgs(value));
                     }
                 }
             }
@@ -37,10 +36,6 @@ namespace System.Windows.Controls
         public Brush Foreground { get; set; }
 
         public Brush Background { get; set; }
-
-        public double FontSize { get; set; } = 11;
-
-        public FontWeight FontWeight { get; set; } = FontWeights.Normal;
 
         public HorizontalAlignment HorizontalContentAlignment { get; set; }
 
@@ -95,7 +90,6 @@ namespace System.Windows.Controls
     public class ContentPresenter : FrameworkElement
     {
         private object content;
-        private DataTemplate contentTemplate;
         private FrameworkElement shown;
 
         public object Content
@@ -104,17 +98,7 @@ namespace System.Windows.Controls
             set
             {
                 content = value;
-                shown = ShowContent(shown, content, contentTemplate);
-            }
-        }
-
-        public DataTemplate ContentTemplate
-        {
-            get { return contentTemplate; }
-            set
-            {
-                contentTemplate = value;
-                shown = ShowContent(shown, content, contentTemplate);
+                shown = ShowContent(shown, content, null);
             }
         }
 
@@ -195,25 +179,17 @@ namespace System.Windows.Controls
                 owner.RemoveLogicalChild(item);
             }
         }
-
-        protected override void SetItem(int index, UIElement item)
-        {
-            var old = this[index];
-            base.SetItem(index, item);
-            owner.RemoveLogicalChild(old);
-            owner.AddLogicalChild(item);
-        }
     }
 
     public class Grid : Panel
     {
-        public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), null);
+        public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached(typeof(int), null);
 
-        public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), null);
+        public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached(typeof(int), null);
 
-        public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+        public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached(typeof(int), new PropertyMetadata(1));
 
-        public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+        public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached(typeof(int), new PropertyMetadata(1));
 
         public Collection<RowDefinition> RowDefinitions { get; } = new Collection<RowDefinition>();
 
@@ -257,8 +233,6 @@ namespace System.Windows.Controls
             }
         }
 
-        public Brush Background { get; set; }
-
         public Brush BorderBrush { get; set; }
 
         public Thickness BorderThickness { get; set; }
@@ -300,17 +274,13 @@ namespace System.Windows.Controls
 
         public double FontSize { get; set; } = 11;
 
-        public FontWeight FontWeight { get; set; } = FontWeights.Normal;
-
         public TextWrapping TextWrapping { get; set; }
     }
 
     public enum ScrollBarVisibility
     {
         Disabled,
-        Auto,
-        Hidden,
-        Visible
+        Auto
     }
 
     /// <summary>Scrolls nothing: there is no viewport, so all of its content is shown.</summary>
@@ -343,7 +313,7 @@ namespace System.Windows.Controls
                     OnValueChanged("Text");
                     if (TextChanged != null)
                     {
-                        TextChanged(this, new TextChangedEventArgs { OriginalSource = this });
+                        TextChanged(this, new TextChangedEventArgs());
                     }
                 }
             }
@@ -362,7 +332,7 @@ namespace System.Windows.Controls
     {
         private string password = string.Empty;
 
-        /// <summary>Setting it is typing: PasswordChanged is raised and a two-way binding takes the password.</summary>
+        /// <summary>Setting it is typing: a two-way binding takes the password.</summary>
         public string Password
         {
             get { return password; }
@@ -373,36 +343,17 @@ namespace System.Windows.Controls
                 {
                     password = value;
                     OnValueChanged("Password");
-                    if (PasswordChanged != null)
-                    {
-                        PasswordChanged(this, new RoutedEventArgs { OriginalSource = this });
-                    }
                 }
             }
         }
-
-        public event RoutedEventHandler PasswordChanged;
     }
 
     public class Button : ButtonBase
     {
     }
 
-    /// <summary>A link; one with a NavigateUri asks the page to open that address (recorded by HtmlPage.Window).</summary>
     public class HyperlinkButton : ButtonBase
     {
-        public Uri NavigateUri { get; set; }
-
-        public string TargetName { get; set; }
-
-        protected override void OnClick()
-        {
-            base.OnClick();
-            if (NavigateUri != null)
-            {
-                HtmlPage.Window.Navigate(NavigateUri, TargetName);
-            }
-        }
     }
 
     public class CheckBox : ToggleButton
@@ -423,7 +374,7 @@ namespace System.Windows.Controls
 
     public static class ToolTipService
     {
-        public static readonly DependencyProperty ToolTipProperty = DependencyProperty.RegisterAttached("ToolTip", typeof(object), typeof(ToolTipService), null);
+        public static readonly DependencyProperty ToolTipProperty = DependencyProperty.RegisterAttached(typeof(object), null);
 
         public static void SetToolTip(DependencyObject element, object value)
         {
@@ -459,7 +410,7 @@ namespace System.Windows.Controls.Primitives
         {
             if (Click != null)
             {
-                Click(this, new RoutedEventArgs { OriginalSource = this });
+                Click(this, new RoutedEventArgs());
             }
         }
     }
@@ -477,18 +428,9 @@ namespace System.Windows.Controls.Primitives
                 {
                     isChecked = value;
                     OnValueChanged("IsChecked");
-                    var handler = value == true ? Checked : Unchecked;
-                    if (handler != null)
-                    {
-                        handler(this, new RoutedEventArgs { OriginalSource = this });
-                    }
                 }
             }
         }
-
-        public event RoutedEventHandler Checked;
-
-        public event RoutedEventHandler Unchecked;
 
         /// <summary>A click turns the box over before Click is raised.</summary>
         protected override void OnClick()
@@ -543,7 +485,7 @@ namespace System.Windows.Controls.Primitives
                     OnValueChanged("Value");
                     if (ValueChanged != null)
                     {
-                        ValueChanged(this, new RoutedPropertyChangedEventArgs<double>(old, value) { OriginalSource = this });
+                        ValueChanged(this, new RoutedPropertyChangedEventArgs<double>(value));
                     }
                 }
             }

@@ -83,7 +83,7 @@ namespace System.Windows.Controls
         }
 
         /// <summary>Called once an item's element is in place.</summary>
-        internal virtual void OnContainerAdded(FrameworkElement container, object item)
+        internal virtual void OnContainerAdded(FrameworkElement container)
         {
         }
 
@@ -96,7 +96,7 @@ namespace System.Windows.Controls
             var container = CreateContainer(item);
             containers.Insert(index, container);
             AddLogicalChild(container);
-            OnContainerAdded(container, item);
+            OnContainerAdded(container);
             OnItemsChanged();
         }
 
@@ -171,27 +171,12 @@ namespace System.Windows.Controls
                 RemoveItem(Count - 1);
             }
         }
-
-        protected override void SetItem(int index, object item)
-        {
-            RemoveItem(index);
-            InsertItem(index, item);
-        }
     }
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
     public class SelectionChangedEventArgs : RoutedEventArgs
     {
-        public SelectionChangedEventArgs(IList removedItems, IList addedItems)
-        {
-            RemovedItems = removedItems;
-            AddedItems = addedItems;
-        }
-
-        public IList AddedItems { get; }
-
-        public IList RemovedItems { get; }
     }
 
     public class ComboBox : Selector
@@ -214,14 +199,11 @@ namespace System.Windows.Controls.Primitives
                 {
                     return;
                 }
-                var old = selectedItem;
                 selectedItem = value;
                 OnValueChanged("SelectedItem");
                 if (SelectionChanged != null)
                 {
-                    var removed = old == null ? new object[0] : new[] { old };
-                    var added = value == null ? new object[0] : new[] { value };
-                    SelectionChanged(this, new SelectionChangedEventArgs(removed, added) { OriginalSource = this });
+                    SelectionChanged(this, new SelectionChangedEventArgs());
                 }
             }
         }

@@ -25,10 +25,6 @@ namespace System.Windows.Data
 
     public class Binding
     {
-        public Binding()
-        {
-        }
-
         public Binding(string path)
         {
             Path = new PropertyPath(path);
@@ -39,8 +35,6 @@ namespace System.Windows.Data
         public BindingMode Mode { get; set; }
 
         public IValueConverter Converter { get; set; }
-
-        public object ConverterParameter { get; set; }
     }
 
     /// <summary>One binding set on one property of an element.</summary>
@@ -96,7 +90,7 @@ namespace System.Windows.Data
             {
                 if (binding.Converter != null)
                 {
-                    value = binding.Converter.Convert(value, Property.PropertyType, binding.ConverterParameter, CultureInfo.CurrentCulture);
+                    value = binding.Converter.Convert(value, Property.PropertyType, null, CultureInfo.CurrentCulture);
                 }
                 result = XamlLoader.ConvertValue(value, Property.PropertyType);
             }
@@ -131,7 +125,7 @@ namespace System.Windows.Data
             var value = Property.GetValue(target);
             if (binding.Converter != null)
             {
-                value = binding.Converter.ConvertBack(value, leafProperty.PropertyType, binding.ConverterParameter, CultureInfo.CurrentCulture);
+                value = binding.Converter.ConvertBack(value, leafProperty.PropertyType, null, CultureInfo.CurrentCulture);
             }
             leafProperty.SetValue(leafSource, XamlLoader.ConvertValue(value, leafProperty.PropertyType));
         }

@@ -38,7 +38,6 @@ namespace System.Windows.Input
 
     public enum Key
     {
-        None,
         Enter,
         Space,
         Up,
@@ -47,25 +46,17 @@ namespace System.Windows.Input
 
     public sealed class Cursor
     {
-        internal Cursor(string name)
+        internal Cursor()
         {
-            Name = name;
-        }
-
-        internal string Name { get; }
-
-        public override string ToString()
-        {
-            return Name;
         }
     }
 
     public static class Cursors
     {
-        public static Cursor Arrow { get; } = new Cursor("Arrow");
+        public static Cursor Arrow { get; } = new Cursor();
 
-        public static Cursor Hand { get; } = new Cursor("Hand");
+        public static Cursor Hand { get; } = new Cursor();
 
-        public static Cursor None { get; } = new Cursor("None");
+        public static Cursor None { get; } = new Cursor();
     }
 }

@@ -10,9 +10,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Data;
-using System.Windows.Input;
 using System.Windows.Media;
-using System.Windows.Media.Imaging;
 using System.Xml.Linq;
 
 namespace System.Windows.Markup
@@ -94,7 +92,7 @@ namespace System.Windows.Markup
             }
         }
 
-        /// <summary>The resource name of a pack URI, "/Assembly;component/Path" or a path relative to the current folder.</summary>
+        /// <summary>The resource name of a pack URI, "/Assembly;component/Path", or of a path relative to the current folder.</summary>
         private static string Locate(Uri uri, string folder, ref Assembly assembly)
         {
             var text = uri.OriginalString;
@@ -105,19 +103,7 @@ namespace System.Windows.Markup
                 assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == name) ?? Assembly.Load(name);
                 return text.Substring(marker + ";component/".Length);
             }
-            var parts = new List<string>();
-            foreach (var part in (text.StartsWith("/") ? text.Substring(1) : folder + text).Split('/'))
-            {
-                if (part == "..")
-                {
-                    parts.RemoveAt(parts.Count - 1);
-                }
-                else if (part != "." && part.Length > 0)
-                {
-                    parts.Add(part);
-                }
-            }
-            return string.Join("/", parts);
+            return folder + text;
         }
 
         private object Build(XElement element, object instance)
@@ -125,7 +111,7 @@ namespace System.Windows.Markup
             var type = instance == null ? ResolveType(element.Name) : instance.GetType();
             if (instance == null)
             {
-                if (type.IsEnum || type.IsPrimitive || type == typeof(string))
+                if (type.IsEnum)
                 {
                     return ConvertString(element.Value.Trim(), type);
                 }
@@ -195,11 +181,6 @@ namespace System.Windows.Markup
             {
                 return;
             }
-            if (name == "Name")
-            {
-                Register(instance, attribute.Value);
-                return;
-            }
             var type = instance.GetType();
             var evt = type.GetEvent(name);
             if (evt != null)
@@ -244,7 +225,7 @@ namespace System.Windows.Markup
 
         private void SetFromText(object instance, PropertyInfo property, string text, XElement context)
         {
-            if (text.StartsWith("{") && !text.StartsWith("{}"))
+            if (text.StartsWith("{"))
             {
                 var value = Extension(text, context);
                 var binding = value as Binding;
@@ -260,10 +241,6 @@ namespace System.Windows.Markup
                 }
                 property.SetValue(instance, ConvertValue(value, property.PropertyType));
                 return;
-            }
-            if (text.StartsWith("{}"))
-            {
-                text = text.Substring(2);
             }
             if (instance is ResourceDictionary && property.Name == "Source")
             {
@@ -303,33 +280,20 @@ namespace System.Windows.Markup
             var property = owner.IsInstanceOfType(instance) ? FindProperty(instance.GetType(), name) : null;
             if (property == null)
             {
-                var field = owner.GetField(name + "Property", BindingFlags.Public | BindingFlags.Static);
+                // An attached collection, as VisualStateManager.VisualStateGroups: filled through its Get method.
                 var getter = owner.GetMethod("Get" + name, BindingFlags.Public | BindingFlags.Static);
-                if (field == null)
+                if (getter == null)
                 {
                     throw new XamlParseException(owner.Name + " has no property " + name);
                 }
-                var list = getter == null ? null : getter.Invoke(null, new[] { instance }) as IList;
+                var list = (IList)getter.Invoke(null, new[] { instance });
                 foreach (var child in element.Elements())
                 {
-                    var value = Build(child, null);
-                    if (list != null)
-                    {
-                        list.Add(value);
-                    }
-                    else
-                    {
-                        ((DependencyObject)instance).SetValue((DependencyProperty)field.GetValue(null), value);
-                    }
+                    list.Add(Build(child, null));
                 }
                 return;
             }
-            if (!element.HasElements)
-            {
-                SetFromText(instance, property, element.Value.Trim(), element);
-                return;
-            }
-            var current = property.CanRead ? property.GetValue(instance) : null;
+            var current = property.GetValue(instance);
             foreach (var child in element.Elements())
             {
                 var value = Build(child, null);
@@ -379,10 +343,6 @@ namespace System.Windows.Markup
             {
                 dictionary.MergedDictionaries.Add((ResourceDictionary)value);
             }
-            else if (key == null && value is Style)
-            {
-                dictionary.Add(((Style)value).TargetType, value);
-            }
             else if (key == null)
             {
                 throw new XamlParseException("A resource needs an x:Key: " + element);
@@ -393,7 +353,7 @@ namespace System.Windows.Markup
             }
         }
 
-        /// <summary>The value of a markup extension: {StaticResource key}, {Binding ...} or {x:Null}.</summary>
+        /// <summary>The value of a markup extension: {StaticResource key} or {Binding ...}.</summary>
         private object Extension(string text, XElement context)
         {
             var body = text.Substring(1, text.Length - 2).Trim();
@@ -404,7 +364,7 @@ namespace System.Windows.Markup
             foreach (var part in SplitArguments(space < 0 ? string.Empty : body.Substring(space + 1)))
             {
                 var equals = part.IndexOf('=');
-                if (equals < 0 || part.StartsWith("{"))
+                if (equals < 0)
                 {
                     positional = part;
                 }
@@ -415,28 +375,20 @@ namespace System.Windows.Markup
             }
             switch (kind)
             {
-                case "x:Null":
-                    return null;
                 case "StaticResource":
-                    return FindResource(positional ?? named["ResourceKey"]);
+                    return FindResource(positional);
                 case "Binding":
                     var binding = new Binding(positional);
                     foreach (var pair in named)
                     {
-                        var value = pair.Value.StartsWith("{") ? Extension(pair.Value, context) : pair.Value.Trim('\'');
+                        var value = pair.Value.StartsWith("{") ? Extension(pair.Value, context) : pair.Value;
                         switch (pair.Key)
                         {
-                            case "Path":
-                                binding.Path = new PropertyPath((string)value);
-                                break;
                             case "Mode":
                                 binding.Mode = (BindingMode)Enum.Parse(typeof(BindingMode), (string)value);
                                 break;
                             case "Converter":
                                 binding.Converter = (IValueConverter)value;
-                                break;
-                            case "ConverterParameter":
-                                binding.ConverterParameter = value;
                                 break;
                             default:
                                 throw new XamlParseException("Binding has no " + pair.Key);
@@ -479,9 +431,7 @@ namespace System.Windows.Markup
         {
             for (var i = scope.Count - 1; i >= 0; i--)
             {
-                var dictionary = scope[i] as ResourceDictionary
-                    ?? (scope[i] is FrameworkElement ? ((FrameworkElement)scope[i]).Resources : null)
-                    ?? (scope[i] is Application ? ((Application)scope[i]).Resources : null);
+                var dictionary = scope[i] as ResourceDictionary ?? (scope[i] is FrameworkElement ? ((FrameworkElement)scope[i]).Resources : null);
                 var value = dictionary == null ? null : dictionary[key];
                 if (value != null)
                 {
@@ -602,10 +552,6 @@ namespace System.Windows.Markup
             {
                 return Enum.Parse(type, text, true);
             }
-            if (type == typeof(double) && text == "Auto")
-            {
-                return double.NaN;
-            }
             if (type.IsPrimitive || type == typeof(decimal))
             {
                 return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
@@ -621,7 +567,7 @@ namespace System.Windows.Markup
             if (type == typeof(Thickness))
             {
                 var v = text.Split(',', ' ').Where(p => p.Length > 0).Select(p => double.Parse(p, CultureInfo.InvariantCulture)).ToArray();
-                return v.Length == 1 ? new Thickness(v[0]) : v.Length == 2 ? new Thickness(v[0], v[1], v[0], v[1]) : new Thickness(v[0], v[1], v[2], v[3]);
+                return v.Length == 1 ? new Thickness(v[0]) : new Thickness(v[0], v[1], v[0], v[1]);
             }
             if (type == typeof(GridLength))
             {
@@ -643,18 +589,6 @@ namespace System.Windows.Markup
             {
                 return new SolidColorBrush(ParseColor(text));
             }
-            if (typeof(ImageSource).IsAssignableFrom(type))
-            {
-                return new BitmapImage(new Uri(text, UriKind.RelativeOrAbsolute));
-            }
-            if (type == typeof(Cursor))
-            {
-                return typeof(Cursors).GetProperty(text).GetValue(null);
-            }
-            if (type == typeof(FontWeight))
-            {
-                return typeof(FontWeights).GetProperty(text).GetValue(null);
-            }
             throw new XamlParseException("Cannot convert '" + text + "' to " + type.Name);
         }
 
@@ -663,7 +597,7 @@ namespace System.Windows.Markup
             if (text.StartsWith("#"))
             {
                 var hex = text.Substring(1);
-                var argb = uint.Parse(hex.Length == 6 ? "FF" + hex : hex, NumberStyles.HexNumber);
+                var argb = uint.Parse(hex, NumberStyles.HexNumber);
                 return Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
             }
             var named = typeof(Colors).GetProperty(text, BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase);

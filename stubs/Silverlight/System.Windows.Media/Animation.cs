@@ -10,9 +10,9 @@ namespace System.Windows.Media.Animation
     [ContentProperty("Children")]
     public sealed class Storyboard : Timeline
     {
-        public static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), null);
+        public static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached(typeof(string), null);
 
-        public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), null);
+        public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached(typeof(string), null);
 
         private readonly List<Action> restore = new List<Action>();
 

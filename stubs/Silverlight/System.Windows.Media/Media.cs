@@ -39,8 +39,6 @@ namespace System.Windows.Media
 
         public static Color Gray { get; } = Color.FromArgb(255, 128, 128, 128);
 
-        public static Color Red { get; } = Color.FromArgb(255, 255, 0, 0);
-
         public static Color Orange { get; } = Color.FromArgb(255, 255, 165, 0);
     }
 
@@ -70,9 +68,7 @@ namespace System.Windows.Media
     public enum Stretch
     {
         None,
-        Fill,
-        Uniform,
-        UniformToFill
+        Uniform
     }
 
     /// <summary>Paints a MediaElement's video; nothing is painted here.</summary>

@@ -11,16 +11,10 @@ namespace System.Windows.Threading
     public sealed class Dispatcher
     {
         private readonly Queue<Action> queue = new Queue<Action>();
-        private readonly Thread thread;
         private int pending;
         private bool replaced;
 
-        private Dispatcher(Thread thread)
-        {
-            this.thread = thread;
-        }
-
-        internal static Dispatcher Current { get; private set; } = new Dispatcher(Thread.CurrentThread);
+        internal static Dispatcher Current { get; private set; } = new Dispatcher();
 
         /// <summary>
         /// Stand-in: makes a fresh dispatcher the UI dispatcher (Deployment.Current.Dispatcher) and the
@@ -34,15 +28,10 @@ namespace System.Windows.Threading
                 Current.replaced = true;
                 Current.queue.Clear();
             }
-            Current = new Dispatcher(Thread.CurrentThread);
+            Current = new Dispatcher();
             Deployment.Current = new Deployment();
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(Current));
             return Current;
-        }
-
-        public bool CheckAccess()
-        {
-            return Thread.CurrentThread == thread;
         }
 
         public void BeginInvoke(Action a)

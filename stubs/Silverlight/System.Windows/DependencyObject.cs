@@ -26,25 +26,17 @@ namespace System.Windows
 
         public void SetValue(DependencyProperty dp, object value)
         {
-            var old = GetValue(dp);
             values[dp] = value;
-            if (dp.Metadata != null && dp.Metadata.PropertyChangedCallback != null && !Equals(old, value))
-            {
-                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs(old, value));
-            }
         }
     }
 
     public class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType, PropertyMetadata metadata)
+        private DependencyProperty(Type propertyType, PropertyMetadata metadata)
         {
-            Name = name;
             PropertyType = propertyType;
             Metadata = metadata;
         }
-
-        internal string Name { get; }
 
         internal Type PropertyType { get; }
 
@@ -62,18 +54,11 @@ namespace System.Windows
             }
         }
 
-        public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
+        internal static DependencyProperty RegisterAttached(Type propertyType, PropertyMetadata defaultMetadata)
         {
-            return new DependencyProperty(name, propertyType, typeMetadata);
-        }
-
-        public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
-        {
-            return new DependencyProperty(name, propertyType, defaultMetadata);
+            return new DependencyProperty(propertyType, defaultMetadata);
         }
     }
-
-    public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
 
     public class PropertyMetadata
     {
@@ -82,28 +67,17 @@ namespace System.Windows
             DefaultValue = defaultValue;
         }
 
-        public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback)
-        {
-            DefaultValue = defaultValue;
-            PropertyChangedCallback = propertyChangedCallback;
-        }
-
         internal object DefaultValue { get; }
-
-        internal PropertyChangedCallback PropertyChangedCallback { get; }
     }
 
     public delegate void DependencyPropertyChangedEventHandler(object sender, DependencyPropertyChangedEventArgs e);
 
     public class DependencyPropertyChangedEventArgs : EventArgs
     {
-        public DependencyPropertyChangedEventArgs(object oldValue, object newValue)
+        internal DependencyPropertyChangedEventArgs(object newValue)
         {
-            OldValue = oldValue;
             NewValue = newValue;
         }
-
-        public object OldValue { get; }
 
         public object NewValue { get; }
     }

@@ -22,8 +22,6 @@ namespace System.Windows
 
         public string Name { get; set; }
 
-        public object Tag { get; set; }
-
         public ResourceDictionary Resources { get; } = new ResourceDictionary();
 
         public double Width { get; set; } = double.NaN;
@@ -158,7 +156,7 @@ namespace System.Windows
             }
             if (Loaded != null)
             {
-                Loaded(this, new RoutedEventArgs { OriginalSource = this });
+                Loaded(this, new RoutedEventArgs());
             }
             foreach (var child in LogicalChildren.ToList())
             {
@@ -175,7 +173,7 @@ namespace System.Windows
             isLoaded = false;
             if (Unloaded != null)
             {
-                Unloaded(this, new RoutedEventArgs { OriginalSource = this });
+                Unloaded(this, new RoutedEventArgs());
             }
             foreach (var child in LogicalChildren.ToList())
             {

@@ -12,32 +12,22 @@ namespace System.Windows
 
     public class RoutedEventArgs : EventArgs
     {
-        public object OriginalSource { get; internal set; }
     }
 
     public delegate void RoutedPropertyChangedEventHandler<T>(object sender, RoutedPropertyChangedEventArgs<T> e);
 
     public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
     {
-        public RoutedPropertyChangedEventArgs(T oldValue, T newValue)
+        internal RoutedPropertyChangedEventArgs(T newValue)
         {
-            OldValue = oldValue;
             NewValue = newValue;
         }
-
-        public T OldValue { get; }
 
         public T NewValue { get; }
     }
 
     public class ExceptionRoutedEventArgs : RoutedEventArgs
     {
-        internal ExceptionRoutedEventArgs(Exception errorException)
-        {
-            ErrorException = errorException;
-        }
-
-        public Exception ErrorException { get; }
     }
 
     public enum Visibility
@@ -56,9 +46,7 @@ namespace System.Windows
 
     public enum VerticalAlignment
     {
-        Top,
         Center,
-        Bottom,
         Stretch
     }
 
@@ -112,28 +100,6 @@ namespace System.Windows
         public GridUnitType GridUnitType { get; }
     }
 
-    public struct FontWeight
-    {
-        internal FontWeight(string name)
-        {
-            Name = name;
-        }
-
-        internal string Name { get; }
-
-        public override string ToString()
-        {
-            return Name;
-        }
-    }
-
-    public static class FontWeights
-    {
-        public static FontWeight Normal { get; } = new FontWeight("Normal");
-
-        public static FontWeight Bold { get; } = new FontWeight("Bold");
-    }
-
     /// <summary>The text the program put on the clipboard; a host or a test reads it back.</summary>
     public static class Clipboard
     {
@@ -158,7 +124,7 @@ namespace System.Windows
     public static class VisualStateManager
     {
         public static readonly DependencyProperty VisualStateGroupsProperty =
-            DependencyProperty.RegisterAttached("VisualStateGroups", typeof(Collection<VisualStateGroup>), typeof(VisualStateManager), null);
+            DependencyProperty.RegisterAttached(typeof(Collection<VisualStateGroup>), null);
 
         public static Collection<VisualStateGroup> GetVisualStateGroups(FrameworkElement obj)
         {

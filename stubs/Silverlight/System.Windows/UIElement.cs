@@ -26,7 +26,7 @@ namespace System.Windows
         /// <summary>Stand-in: a click of the left mouse button on this element (down, then up).</summary>
         public void RaiseMouseClick()
         {
-            var down = new MouseButtonEventArgs { OriginalSource = this };
+            var down = new MouseButtonEventArgs();
             for (var element = this; element != null && !down.Handled; element = element.ParentElement)
             {
                 if (element.MouseLeftButtonDown != null)
@@ -34,7 +34,7 @@ namespace System.Windows
                     element.MouseLeftButtonDown(element, down);
                 }
             }
-            var up = new MouseButtonEventArgs { OriginalSource = this };
+            var up = new MouseButtonEventArgs();
             for (var element = this; element != null && !up.Handled; element = element.ParentElement)
             {
                 if (element.MouseLeftButtonUp != null)
@@ -47,7 +47,7 @@ namespace System.Windows
         /// <summary>Stand-in: the mouse coming over this element and moving on it.</summary>
         public void RaiseMouseEnter()
         {
-            var args = new MouseEventArgs { OriginalSource = this };
+            var args = new MouseEventArgs();
             if (MouseEnter != null)
             {
                 MouseEnter(this, args);
@@ -64,7 +64,7 @@ namespace System.Windows
         /// <summary>Stand-in: a key pressed while this element has the focus.</summary>
         public void RaiseKeyDown(Key key)
         {
-            var args = new KeyEventArgs(key) { OriginalSource = this };
+            var args = new KeyEventArgs(key);
             for (var element = this; element != null && !args.Handled; element = element.ParentElement)
             {
                 if (element.KeyDown != null)

@@ -1,7 +1,7 @@
 // Stand-in for Telerik's RadControls that the program and its views use, as plain controls: the
 // cover flow (a selector), the busy indicator and transition control (content holders), the masked
-// text box and the rating (a value a person types or picks), the HTML placeholder, the combo box,
-// the progress bar and the slider.
+// text box and the rating (a value a person types or picks), the HTML placeholder, the progress
+// bar and the slider.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -10,10 +10,6 @@ using System.Windows.Controls.Primitives;
 namespace Telerik.Windows.Controls
 {
     public class RadCoverFlow : Selector
-    {
-    }
-
-    public class RadComboBox : Selector
     {
     }
 
@@ -59,7 +55,7 @@ namespace Telerik.Windows.Controls
                     OnValueChanged("Value");
                     if (ValueChanged != null)
                     {
-                        ValueChanged(this, new RoutedPropertyChangedEventArgs<double?>(old, value));
+                        ValueChanged(this, new RoutedPropertyChangedEventArgs<double?>(value));
                     }
                 }
             }

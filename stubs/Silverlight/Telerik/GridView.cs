@@ -88,7 +88,7 @@ namespace Telerik.Windows.Controls
             return new GridViewRow(this, item);
         }
 
-        internal override void OnContainerAdded(FrameworkElement container, object item)
+        internal override void OnContainerAdded(FrameworkElement container)
         {
             var index = LogicalChildren.ToList().IndexOf(container);
             if (index >= firstRowInView && index < firstRowInView + RowsInView)
@@ -101,7 +101,7 @@ namespace Telerik.Windows.Controls
         {
             if (RowLoaded != null)
             {
-                RowLoaded(this, new RowLoadedEventArgs(row, row.Item));
+                RowLoaded(this, new RowLoadedEventArgs(row.Item));
             }
         }
 
@@ -202,9 +202,8 @@ namespace Telerik.Windows.Controls
                 Content = Column.CellTemplate.LoadContent();
                 return;
             }
-            var bound = ((GridViewDataColumn)Column).DataMemberBinding;
             var text = new TextBlock();
-            text.AddBinding(typeof(TextBlock).GetProperty("Text"), new Binding { Path = bound.Path, Converter = bound.Converter, ConverterParameter = bound.ConverterParameter });
+            text.AddBinding(typeof(TextBlock).GetProperty("Text"), ((GridViewDataColumn)Column).DataMemberBinding);
             Content = text;
         }
     }
@@ -232,13 +231,10 @@ namespace Telerik.Windows.Controls.GridView
 {
     public class RowLoadedEventArgs : EventArgs
     {
-        internal RowLoadedEventArgs(GridViewRow row, object dataElement)
+        internal RowLoadedEventArgs(object dataElement)
         {
-            Row = row;
             DataElement = dataElement;
         }
-
-        public GridViewRow Row { get; }
 
         public object DataElement { get; }
     }
