@@ -1,13 +1,6 @@
 // Replacement for the namespaces of jSLCore (and jUtility) that the program imports and uses
-// nothing from: a namespace of another assembly only exists through a type in it, so each holds an
-// empty one.
-namespace jSLCore
-{
-    internal static class Namespace
-    {
-    }
-}
-
+// nothing from: a namespace of another assembly only exists through a type in it (or in a namespace
+// inside it), so each holds an empty one.
 namespace jSLCore.Client.Presentation.Wpf.BaseControl.Original
 {
     internal static class Namespace
@@ -30,13 +23,6 @@ namespace jSLCore.Client.Presentation.Controls
 }
 
 namespace jSLCore.Client.Presentation.Util
-{
-    internal static class Namespace
-    {
-    }
-}
-
-namespace jSLCore.Client.Presentation.BaseControl.ValueEditor
 {
     internal static class Namespace
     {

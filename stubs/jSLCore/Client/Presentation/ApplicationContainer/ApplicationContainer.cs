@@ -1,9 +1,8 @@
 // Replacement for jSLCore's ApplicationContainer, written from its callers: the program's root
 // element. Its Content is the content container (the program's shell); the dialogs shown are kept
-// on its list of open dialogs (Dialogs, the last one on top), and the titles of the background
-// work running are its busy state (BusyTitles). When it is put on the screen it loads the content
-// container's data and hands it each parameter of the page address. It shows the login dialog
-// (AuthorizationControl) and signs out through the site's authorization service.
+// on its list of open dialogs (Dialogs, the last one on top). When it is put on the screen it loads
+// the content container's data and hands it each parameter of the page address. It shows the login
+// dialog (AuthorizationControl) and signs out through the site's authorization service.
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
@@ -47,9 +46,6 @@ namespace jSLCore.Client.Presentation.ApplicationContainer
         {
             get { return dialogs.AsReadOnly(); }
         }
-
-        /// <summary>The titles of the background work running now; empty when the program is idle.</summary>
-        public IList<string> BusyTitles { get; } = new List<string>();
 
         /// <summary>The login dialog.</summary>
         public AuthotizationControl AuthorizationControl { get; set; }

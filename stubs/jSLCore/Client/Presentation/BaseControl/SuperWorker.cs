@@ -1,8 +1,8 @@
 // Replacement for jSLCore's SuperWorker, written from its callers: the queue of a control's DoWork
 // operations. They run one after another, each on a System.ComponentModel.BackgroundWorker, whose
 // completion comes back on the dispatcher the work was started from. A titled operation shows its
-// title as the container's busy state while it runs, and its error in an ErrorBox before the
-// completion is called. OperationQueue holds the operations not started yet.
+// error in an ErrorBox before the completion is called. OperationQueue holds the operations not
+// started yet.
 using System.Collections.Generic;
 using System.ComponentModel;
 using jSLCore.Client.Presentation.BaseControl.DialogMessage;
@@ -37,11 +37,6 @@ namespace jSLCore.Client.Presentation.BaseControl
             }
             running = true;
             var operation = OperationQueue.Dequeue();
-            var container = ApplicationContainer.ApplicationContainer.Current;
-            if (operation.Title != null && container != null)
-            {
-                container.BusyTitles.Add(operation.Title);
-            }
             var backgroundWorker = new BackgroundWorker();
             backgroundWorker.DoWork += (sender, e) =>
             {
@@ -57,10 +52,6 @@ namespace jSLCore.Client.Presentation.BaseControl
                 running = false;
                 try
                 {
-                    if (operation.Title != null && container != null)
-                    {
-                        container.BusyTitles.Remove(operation.Title);
-                    }
                     if (operation.Title != null && e.Error != null)
                     {
                         ErrorBox.ShowDialog(ErrorMessage.Of(e.Error));

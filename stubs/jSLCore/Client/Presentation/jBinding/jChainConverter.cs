@@ -1,6 +1,6 @@
 // Replacement for jSLCore's jChainConverter, written from its callers (the converters of
-// src/Converters): a value converter that hands its result on to a next converter, if one is set.
-// Chained, it converts to its own ThisType and the next converter converts that to the target type.
+// src/Converters): the base of a value converter that names the type it produces. No view chains
+// one converter to another, so each converts on its own.
 using System;
 using System.Globalization;
 using System.Windows.Data;
@@ -9,9 +9,6 @@ namespace jSLCore.Client.Presentation.jBinding
 {
     public abstract class jChainConverter : IValueConverter
     {
-        /// <summary>The converter that takes this one's result.</summary>
-        public IValueConverter NextConverter { get; set; }
-
         /// <summary>The type this converter produces.</summary>
         public virtual Type ThisType
         {
@@ -21,23 +18,5 @@ namespace jSLCore.Client.Presentation.jBinding
         public abstract object Convert(object value, Type targetType, object parameter, CultureInfo culture);
 
         public abstract object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture);
-
-        object IValueConverter.Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            if (NextConverter == null)
-            {
-                return Convert(value, targetType, parameter, culture);
-            }
-            return NextConverter.Convert(Convert(value, ThisType, parameter, culture), targetType, parameter, culture);
-        }
-
-        object IValueConverter.ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            if (NextConverter == null)
-            {
-                return ConvertBack(value, targetType, parameter, culture);
-            }
-            return ConvertBack(NextConverter.ConvertBack(value, ThisType, parameter, culture), targetType, parameter, culture);
-        }
     }
 }
