@@ -30,10 +30,6 @@ namespace obnoVik.Web
         public static WebApplication Build(params string[] args)
         {
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
-            if (builder.Configuration["urls"] == null)
-            {
-                builder.WebHost.UseUrls("http://127.0.0.1:5080");
-            }
             // Covers, photos and films come in whole: no limit on a request's size.
             builder.WebHost.ConfigureKestrel(kestrel => kestrel.Limits.MaxRequestBodySize = null);
             var settings = builder.Configuration.GetSection("Site").Get<SiteSettings>();

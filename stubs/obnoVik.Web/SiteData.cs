@@ -3,7 +3,6 @@
 // signed-in user is the last one who logged in. Refusals are FaultException<jWorkflowException>.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.ServiceModel;
 using jSLCore.Client.Presentation.AuthorizeService;
@@ -129,11 +128,7 @@ namespace obnoVik.Web
 
         private void Log(LogType type, string text)
         {
-            // For an error, the site's own calls that led to it (Log and Refuse left out).
-            var stack = type == LogType.Error
-                            ? string.Join(" < ", new StackTrace().GetFrames().Select(f => f.GetMethod()).Where(m => m?.DeclaringType == typeof(SiteData)).Skip(2).Select(m => m.Name))
-                            : null;
-            _logs.Add(new SystemLog { LogType = type, Log = text, Stack = stack, TimeStamp = DateTime.Now, User = _current?.Login });
+            _logs.Add(new SystemLog { LogType = type, Log = text, TimeStamp = DateTime.Now, User = _current?.Login });
         }
 
         private void Mail(string to, string subject, string body)

@@ -115,7 +115,7 @@ namespace obnoVik.Web
         public Role[] GetAllRoles()
         {
             Demand(Permission.UserAdmin);
-            return _roles.Select(r => new Role { ID = r.id, Name = r.Name, Users = _accounts.Where(a => a.RoleId == r.id).Select(a => a.Login).ToList() }).ToArray();
+            return _roles.Select(r => new Role { ID = r.id, Name = r.Name }).ToArray();
         }
 
         public void RoleChange(string login, Guid newRole)
@@ -197,8 +197,6 @@ namespace obnoVik.Web
             return _settings.PaymentModules.Select(m => new PaymentModule
                                                              {
                                                                  ModuleName = m.ModuleName,
-                                                                 ModuleOrder = m.ModuleOrder,
-                                                                 URLLogo = m.URLLogo,
                                                                  Description = m.Description,
                                                                  FormatUriString = BaseAddress + m.FormatUriString
                                                              }).ToArray();
@@ -225,8 +223,8 @@ namespace obnoVik.Web
             }
             account.Balance -= film.Price;
             var now = DateTime.Now;
-            _checkOuts.Add(new CheckOut { Amount = film.Price, FilmId = film.id, FilmName = film.Name, FilmLernName = film.EnName, TimeStamp = now, UserLogin = account.Login });
-            _payments.Add(new Payment { Amount = film.Price, FilmName = film.Name, FilmLearnName = film.EnName, IsFilmBuy = true, TimeStamp = now, UserLogin = account.Login });
+            _checkOuts.Add(new CheckOut { Amount = film.Price, FilmId = film.id, FilmName = film.Name, TimeStamp = now, UserLogin = account.Login });
+            _payments.Add(new Payment { Amount = film.Price, FilmName = film.Name, TimeStamp = now, UserLogin = account.Login });
             Log(LogType.UserAction, string.Format("Покупка фильма «{0}» за {1} р.", film.Name, film.Price));
         }
 
