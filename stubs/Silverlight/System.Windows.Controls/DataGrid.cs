@@ -1,7 +1,6 @@
 // Stand-in for the Silverlight SDK's DataGrid (XAML namespace ".../presentation/sdk"): a selector
 // that shows every item as a row whose cells are its columns' elements, a TextBlock bound like a
-// text column's Binding or the cell template of a template column. With no columns declared, a
-// text column is made for each property of the first item.
+// text column's Binding or the cell template of a template column. Every view declares its columns.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -14,19 +13,12 @@ namespace System.Windows.Controls
     {
         public Collection<DataGridColumn> Columns { get; } = new Collection<DataGridColumn>();
 
-        public bool AutoGenerateColumns { get; set; } = true;
+        public bool AutoGenerateColumns { get; set; }
 
         public bool IsReadOnly { get; set; }
 
         internal override FrameworkElement CreateContainer(object item)
         {
-            if (Columns.Count == 0 && AutoGenerateColumns)
-            {
-                foreach (var property in item.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0))
-                {
-                    Columns.Add(new DataGridTextColumn { Header = property.Name, Binding = new Binding(property.Name) });
-                }
-            }
             return new DataGridRow(Columns, item);
         }
     }
