@@ -1,5 +1,5 @@
 // Replacement for jSLCore's client of its authorization service: the channel to the site's
-// jSLAuthorizationService.svc beside the page, on the same binding as the program's own service.
+// jSLAuthorizationService.svc beside the page, on a plain HTTP binding (its messages are small).
 using System;
 using System.ServiceModel;
 using jSLCore.Client.Presentation.AuthorizeService;
@@ -17,17 +17,8 @@ namespace jSLCore.Client.Presentation.Client
             {
                 if (channel == null)
                 {
-                    var binding = new BasicHttpBinding(BasicHttpSecurityMode.None)
-                    {
-                        MaxBufferSize = int.MaxValue,
-                        MaxReceivedMessageSize = int.MaxValue,
-                        ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
-                        SendTimeout = new TimeSpan(24, 0, 0),
-                        ReceiveTimeout = new TimeSpan(24, 0, 0),
-                        TransferMode = TransferMode.StreamedResponse,
-                    };
                     var address = new EndpointAddress(new Uri(UIHelper.GetCurrentWebHostAddress() + "jSLAuthorizationService.svc"));
-                    channel = new ChannelFactory<jSLAuthorizationService>(binding, address).CreateChannel();
+                    channel = new ChannelFactory<jSLAuthorizationService>(new BasicHttpBinding(), address).CreateChannel();
                 }
                 return channel;
             }
