@@ -1,7 +1,7 @@
 // Stand-in for Silverlight's basic controls and panels: plain objects with the properties, events
 // and content that the program and its views use. A host or a test clicks a button with
-// ButtonBase.RaiseClick and types by setting Text, Password or Value, which raises the change
-// events a person's typing would.
+// ButtonBase.RaiseClick and types by setting Text, Password or Value, as a person's typing would
+// (Text and Value raise their change events).
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
