@@ -47,8 +47,14 @@ namespace obnoVik.Web
             app.Use(async (context, next) =>
             {
                 await gate.WaitAsync();
-                try { await next(); }
-                finally { gate.Release(); }
+                try
+                {
+                    await next();
+                }
+                finally
+                {
+                    gate.Release();
+                }
             });
             app.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(files), ServeUnknownFileTypes = true });
             ((IApplicationBuilder)app).UseSoapEndpoint<IMainService>("/MainService.svc", new SoapEncoderOptions(), SoapSerializer.DataContractSerializer);
