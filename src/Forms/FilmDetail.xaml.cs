@@ -897,8 +897,9 @@ namespace obnoVik.Client.Forms
 
         /// <summary>
         /// The first change raised by the rating control is not sent; it only sets
-        /// ratingControl_Loaded. After that, or once the mouse has been over the control, every
-        /// change is sent to AddRating and the control is set to the average the server returns.
+        /// ratingControl_Loaded. After that, or once the mouse has been over the control, a change
+        /// is sent to AddRating and the control is set to the average the server returns; that
+        /// average's own change is not sent.
         /// </summary>
         private void rat_Chanched(object sender, RoutedPropertyChangedEventArgs<double?> e)
         {

@@ -200,6 +200,11 @@ namespace obnoVik.Client.Forms
             Search();
         }
 
+        private void search_Clicked(object sender, RoutedEventArgs e)
+        {
+            Search();
+        }
+
         private void allGenres_Clicked(object sender, RoutedEventArgs e)
         {
             // Clearing the selection raises genre_Changed, which searches again across all genres.

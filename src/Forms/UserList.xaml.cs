@@ -69,6 +69,11 @@ namespace obnoVik.Client.Forms
             Search();
         }
 
+        private void search_Clicked(object sender, RoutedEventArgs e)
+        {
+            Search();
+        }
+
         public override Control GetControlForInitialFocus()
         {
             return txt;

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.ServiceModel;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows;
@@ -18,8 +19,10 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 using jSLCore.Client.Presentation.ApplicationContainer;
+using jSLCore.Client.Presentation.AuthorizeService;
 using jSLCore.Client.Presentation.BaseControl;
 using jSLCore.Client.Presentation.BaseControl.Selection;
+using jSLCore.Client.Utility;
 using Microsoft.Web.Media.SmoothStreaming;
 using obnoVik.Client;
 using Telerik.Windows.Controls;
@@ -39,11 +42,18 @@ namespace obnoVik.Host
             windowCalls = HtmlPage.Window.Calls.Count;
         }
 
-        /// <summary>Starts the program at the page address, as the plug-in does, and runs it until it is idle.</summary>
+        /// <summary>
+        /// Starts the program at the page address, as the plug-in does, and runs it until it is idle.
+        /// The browser is a fresh one: without the site's cookie it has no session, so the site's
+        /// session is ended through the authorization service first.
+        /// </summary>
         public static Screen Start(Uri page)
         {
             var screen = new Screen(Dispatcher.Install());
             HtmlPage.Document.DocumentUri = page;
+            var site = new ChannelFactory<jSLAuthorizationService>(new BasicHttpBinding(), new EndpointAddress(UIHelper.GetCurrentWebHostAddress() + "jSLAuthorizationService.svc"));
+            site.CreateChannel().Logout();
+            site.Close();
             new App().RaiseStartup();
             screen.Run();
             return screen;
@@ -63,9 +73,10 @@ namespace obnoVik.Host
             }
         }
 
-        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, scroll NAME INDEX, press NAME KEY, file PATH or show; then the windows the page asked to open and the screen.</summary>
+        /// <summary>One command of a person: click NAME, type NAME TEXT, select NAME INDEX, scroll NAME INDEX, press NAME KEY, file PATH or show; then the windows the page asked to open, the clipboard's text if the command changed it, and the screen.</summary>
         public string Execute(string command)
         {
+            var clipboard = Clipboard.GetText();
             var words = command.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             var rest = words.Length == 0 ? string.Empty : command.Trim().Substring(words[0].Length).Trim();
             switch (words.FirstOrDefault())
@@ -99,6 +110,10 @@ namespace obnoVik.Host
                 text.Append("window: " + call + "\n");
             }
             windowCalls = HtmlPage.Window.Calls.Count;
+            if (Clipboard.GetText() != clipboard)
+            {
+                text.Append("clipboard: " + Clipboard.GetText() + "\n");
+            }
             return text + Text;
         }
 
@@ -187,7 +202,7 @@ namespace obnoVik.Host
             Run();
         }
 
-        /// <summary>Presses the key (Enter, Space, Up, Down) in the element of that name.</summary>
+        /// <summary>Presses the key (Enter, Space, Up, Down, Insert, Escape) in the element of that name.</summary>
         public void Press(string name, Key key)
         {
             Find(name).RaiseKeyDown(key);

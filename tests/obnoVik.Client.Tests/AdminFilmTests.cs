@@ -92,7 +92,7 @@ namespace obnoVik.Client.Tests
         }
 
         [Fact]
-        public void TagsAreTypedAddedFromTheCloudAndRemovedWithoutDuplicatesAndADeletedTagLeavesTheCloud()
+        public void TagsAreTypedInsertedAddedFromTheCloudAndRemovedWithoutDuplicatesAndADeletedTagLeavesTheCloud()
         {
             var screen = NewFilm("Тэги", out var id);
             screen.Click("Тэги: ");
@@ -110,22 +110,28 @@ namespace obnoVik.Client.Tests
             Assert.Contains(both, screen.Text);
             screen.Select("allGrid", Row(screen, "ЦАК | Удалить"));
             Assert.Contains(both, screen.Text);
+            screen.Press("currentGrid", Key.Insert);
+            screen.Type("currentGrid", "");
+            Assert.Contains(both, screen.Text);
+            screen.Press("currentGrid", Key.Insert);
+            screen.Type("currentGrid", "пепелац");
+            Assert.Contains("[1] плюк | Убрать\n    [2] пепелац | Убрать\n  TextBox", screen.Text);
             screen.Click("Сохранить");
-            Assert.Contains("TextBlock: Тэги: \n  TextBlock: ЦАК;ПЛЮК\n", screen.Text);
-            Assert.Equal("ЦАК;ПЛЮК", Film(id).Tags);
+            Assert.Contains("TextBlock: Тэги: \n  TextBlock: ЦАК;ПЛЮК;ПЕПЕЛАЦ\n", screen.Text);
+            Assert.Equal("ЦАК;ПЛЮК;ПЕПЕЛАЦ", Film(id).Tags);
 
             screen.Click("Тэги: ");
             screen.Select("currentGrid", 1);
             screen.Type("currentGrid", "Цак");
-            Assert.Contains("[0] ЦАК | Убрать\n  TextBox", screen.Text);
+            Assert.Contains("[0] ЦАК | Убрать\n    [1] ПЕПЕЛАЦ | Убрать\n  TextBox", screen.Text);
             screen.Click("currentGrid[0] Убрать");
             screen.Click("allGrid[" + Row(screen, "ПЛЮК | Удалить") + "] Удалить");
             screen.Click("Да");
             Assert.DoesNotContain("ПЛЮК", screen.Text.Substring(screen.Text.IndexOf("== TagsDetail")));
             Assert.DoesNotContain("ПЛЮК", _site.Site.GetAllTags());
-            Assert.Equal("ЦАК;ПЛЮК", Film(id).Tags);
+            Assert.Equal("ЦАК;ПЛЮК;ПЕПЕЛАЦ", Film(id).Tags);
             screen.Click("Сохранить");
-            Assert.Equal("", Film(id).Tags);
+            Assert.Equal("ПЕПЕЛАЦ", Film(id).Tags);
         }
 
         [Fact]

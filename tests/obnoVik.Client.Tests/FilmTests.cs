@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Windows;
 using System.Windows.Input;
 using obnoVik.Client.MainService;
 using obnoVik.Client.Workflow;
@@ -98,7 +97,7 @@ namespace obnoVik.Client.Tests
             Assert.Contains("resultAbout: Найдено записей: 2\n", screen.Text);
 
             screen.Click("ch");
-            screen.Press("txt", Key.Enter);
+            screen.Click("searchButton");
             Assert.Contains("resultAbout: Найдено записей: 1\n", screen.Text);
             Assert.Contains("Пепелац над Плюком", screen.Text);
 
@@ -165,8 +164,7 @@ namespace obnoVik.Client.Tests
             }
             Assert.Contains("Image image: image of 40000 bytes\n", screen.Text);
 
-            screen.Click(link);
-            Assert.Equal(link, Clipboard.GetText());
+            Assert.Contains("clipboard: " + link + "\n", screen.Execute("click " + link));
 
             screen.Click("image");
             Assert.Contains("== ImageDialog\n  Image image: image of 40000 bytes\n", screen.Text);

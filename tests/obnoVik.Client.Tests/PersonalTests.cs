@@ -71,7 +71,7 @@ namespace obnoVik.Client.Tests
             Assert.DoesNotContain("[0] iskomyi", screen.Text);
 
             screen.Click("showAll");
-            screen.Press("txt", Key.Enter);
+            screen.Click("searchButton");
             screen.Select("grid", 0);
             Assert.Contains("TextBlock: iskomyi\n", Top(screen));
             Assert.Contains("CheckBox: [x] Заблокирован\n", Top(screen));

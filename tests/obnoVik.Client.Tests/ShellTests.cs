@@ -142,9 +142,12 @@ namespace obnoVik.Client.Tests
         }
 
         [Fact]
-        public void FeedbackIsSentOnceConfirmed()
+        public void FeedbackIsSentOnceConfirmedAsAGuestInANewRunAfterASignedInOne()
         {
             var screen = _site.Start();
+            screen.Click("Закрыть");
+            LogIn(screen, "admin", "admin");
+            screen = _site.Start();
             screen.Click("Закрыть");
             screen.Click("Контакт");
             screen.Type("txt", "Спасибо за сайт");
@@ -155,7 +158,7 @@ namespace obnoVik.Client.Tests
             screen.Click("Отправить");
             screen.Click("Да");
             Assert.Contains("messageTxt: Сообщение отправлено\n", screen.Text);
-            Assert.Contains(_site.Site.Outbox, m => m.Body == "Спасибо за сайт");
+            Assert.Equal("Отзыв от гостя", _site.Site.Outbox.Single(m => m.Body == "Спасибо за сайт").Subject);
         }
 
         [Fact]

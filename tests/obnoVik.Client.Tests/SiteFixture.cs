@@ -42,13 +42,9 @@ namespace obnoVik.Client.Tests
             factory.Close();
         }
 
-        /// <summary>
-        /// Starts the program as the host does, at the site's root with the query given ("?FILMID=3"),
-        /// in a fresh browser: nobody is signed in on the site.
-        /// </summary>
+        /// <summary>Starts the program as the host does, at the site's root with the query given ("?FILMID=3").</summary>
         public Screen Start(string query = "")
         {
-            Site.Logout();
             return Screen.Start(new Uri(App.Urls.First() + "/" + query));
         }
 

@@ -41,7 +41,9 @@ namespace System.Windows.Input
         Enter,
         Space,
         Up,
-        Down
+        Down,
+        Insert,
+        Escape
     }
 
     public sealed class Cursor

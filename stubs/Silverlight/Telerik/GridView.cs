@@ -3,7 +3,10 @@
 // DataMemberBinding values, or the cell templates built for the row's item. Its viewport holds ten
 // rows, from the top of a new ItemsSource on: RowLoaded is raised for a row as it comes into view,
 // when it is added there or when ScrollIntoView (a person scrolling) brings it in. A cell edit is
-// committed with GridViewCell.CommitEdit, which raises CellValidating and CellEditEnded.
+// committed with GridViewCell.CommitEdit, which raises CellValidating and CellEditEnded. Where the
+// grid is not read-only, the Insert key begins a new row: a new item of the source's element type,
+// selected and in edit, that joins the source once its edit commits and passes CellValidating;
+// Escape, or a value that CellValidating refuses, leaves nothing behind.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,6 +16,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
+using System.Windows.Input;
 using System.Windows.Markup;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Data;
@@ -23,6 +27,27 @@ namespace Telerik.Windows.Controls
     {
         private const int RowsInView = 10;
         private int firstRowInView;
+        private object newItem;
+
+        public RadGridView()
+        {
+            KeyDown += (sender, e) =>
+            {
+                if (e.Key == Key.Insert && !IsReadOnly && newItem == null)
+                {
+                    var type = ItemsSource.GetType().GetInterfaces().First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+                    newItem = Activator.CreateInstance(type.GetGenericArguments()[0]);
+                    Items.Add(newItem);
+                    SelectedItem = newItem;
+                    e.Handled = true;
+                }
+                else if (e.Key == Key.Escape && newItem != null)
+                {
+                    CancelNewRow();
+                    e.Handled = true;
+                }
+            };
+        }
 
         public Collection<GridViewColumn> Columns { get; } = new Collection<GridViewColumn>();
 
@@ -32,6 +57,7 @@ namespace Telerik.Windows.Controls
             set
             {
                 firstRowInView = 0;
+                newItem = null;
                 base.ItemsSource = (IEnumerable)value;
             }
         }
@@ -116,18 +142,34 @@ namespace Telerik.Windows.Controls
             {
                 CellValidating(this, args);
             }
+            var item = cell.ParentRow.Item;
             if (!args.IsValid)
             {
+                if (item == newItem)
+                {
+                    CancelNewRow();
+                }
                 return false;
             }
-            var item = cell.ParentRow.Item;
             XamlLoader.SetProperty(item, ((GridViewDataColumn)cell.Column).DataMemberBinding.Path.Path, newValue);
             cell.Show();
+            if (item == newItem)
+            {
+                CancelNewRow();
+                ((IList)ItemsSource).Add(item);
+                SelectedItem = item;
+            }
             if (CellEditEnded != null)
             {
                 CellEditEnded(this, new GridViewCellEditEndedEventArgs());
             }
             return true;
+        }
+
+        private void CancelNewRow()
+        {
+            Items.Remove(newItem);
+            newItem = null;
         }
     }
 
