@@ -59,13 +59,13 @@ namespace obnoVik.Host
             return screen;
         }
 
-        public ApplicationContainer Container
+        private ApplicationContainer Container
         {
             get { return (ApplicationContainer)Application.Current.RootVisual; }
         }
 
         /// <summary>Runs the program until nothing is queued or pending.</summary>
-        public void Run()
+        private void Run()
         {
             if (!dispatcher.RunUntilIdle(Patience))
             {

@@ -6,6 +6,7 @@ using System.Windows.Input;
 using obnoVik.Client.Controls;
 using obnoVik.Client.MainService;
 using obnoVik.Host;
+using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
@@ -165,7 +166,7 @@ namespace obnoVik.Client.Tests
             screen.Type("txt", "istochnik.mp4");
             screen.Click("ОК");
             screen.Click("Смотреть фильм");
-            Assert.Equal("Playing " + Media("istochnik.mp4"), Playing(screen));
+            Assert.Equal("Playing " + _site.Media("istochnik.mp4"), Playing(screen));
 
             screen.Click("Сменить трейлер");
             screen.Click("Файлы на сервере...");
@@ -178,7 +179,7 @@ namespace obnoVik.Client.Tests
 
             screen = _site.Start("?FILMID=" + id);
             screen.Click("Смотреть трейлер");
-            Assert.Equal("Playing " + Media("trailer.mp4"), Playing(screen));
+            Assert.Equal("Playing " + _site.Media("trailer.mp4"), Playing(screen));
         }
 
         [Fact]
@@ -198,7 +199,7 @@ namespace obnoVik.Client.Tests
             Assert.Contains("[" + row + "] plyuk.mp4 | 0 Мб | Просмотр | Удалить\n", screen.Text);
             screen.Click("grid[" + row + "] Просмотр");
             Assert.Contains("== PlayFile\n", screen.Text);
-            Assert.Equal("Playing " + Media("plyuk.mp4"), Playing(screen));
+            Assert.Equal("Playing " + _site.Media("plyuk.mp4"), Playing(screen));
             screen.Click("Закрыть");
 
             screen.Click("grid[" + row + "] Удалить");
@@ -260,19 +261,10 @@ namespace obnoVik.Client.Tests
         {
             var screen = NewFilm("Чужой фильм", out var id);
             screen.Click("Опубликован");
+            _site.NewUser("bezprav");
             screen = _site.Start();
             screen.Click("Закрыть");
-            screen.Click("Вход");
-            screen.Click("Регистрация");
-            screen.Type("login", "bezprav");
-            screen.Type("pwd", "kino");
-            screen.Type("mail", "bezprav@localhost");
-            screen.Click("Зарегистрироваться");
-            _site.SignIn("admin", "admin");
-            _site.Site.ManualAcceptMail("bezprav");
-            screen.Type("login", "bezprav");
-            screen.Type("password", "kino");
-            screen.Click("Войти");
+            LogIn(screen, "bezprav", "kino");
             Assert.Contains("userName: bezprav\n", screen.Text);
             Assert.DoesNotContain("Добавить фильм", screen.Text);
             screen.Click("Поиск");
@@ -307,14 +299,6 @@ namespace obnoVik.Client.Tests
             return screen;
         }
 
-        private static void LogIn(Screen screen, string login, string password)
-        {
-            screen.Click("Вход");
-            screen.Type("login", login);
-            screen.Type("password", password);
-            screen.Click("Войти");
-        }
-
         /// <summary>Clicks the field's row and types the text into its prompt, then OK.</summary>
         private static void Edit(Screen screen, string field, string text)
         {
@@ -329,18 +313,6 @@ namespace obnoVik.Client.Tests
             var path = Path.Combine(_temp, name);
             File.WriteAllBytes(path, bytes);
             return path;
-        }
-
-        /// <summary>The row of a grid or list on the screen that shows these cells.</summary>
-        private static int Row(Screen screen, string cells)
-        {
-            return int.Parse(Regex.Match(screen.Text, @"\[(\d+)\] ([^\n]* \| )?" + Regex.Escape(cells) + @"( \||\n)").Groups[1].Value);
-        }
-
-        /// <summary>The address of a stored media file.</summary>
-        private string Media(string name)
-        {
-            return _site.App.Urls.First() + "/" + name;
         }
 
         /// <summary>The state and the source of the player on top.</summary>

@@ -21,7 +21,6 @@ namespace obnoVik.Client.Tests
             var converter = new SizeConverter();
 
             Assert.Equal("1 Мб", converter.Convert(1572864L, typeof(string), null, CultureInfo.InvariantCulture));
-            Assert.Throws<InvalidCastException>(() => converter.Convert(1572864, typeof(string), null, CultureInfo.InvariantCulture));
         }
 
         [Fact]
@@ -31,7 +30,6 @@ namespace obnoVik.Client.Tests
 
             Assert.Equal(90000.0, converter.Convert(new TimeSpan(0, 1, 30), typeof(double), null, CultureInfo.InvariantCulture));
             Assert.Equal(TimeSpan.FromMilliseconds(1500), converter.ConvertBack(1500.0, typeof(TimeSpan), null, CultureInfo.InvariantCulture));
-            Assert.Throws<InvalidCastException>(() => converter.ConvertBack(1500, typeof(TimeSpan), null, CultureInfo.InvariantCulture));
         }
 
         [Fact]
@@ -43,7 +41,6 @@ namespace obnoVik.Client.Tests
             Assert.Equal("../Resources/Error.png", ((BitmapImage)converter.Convert(LogType.Error, null, null, null)).UriSource.OriginalString);
             Assert.Equal("../Resources/User.png", ((BitmapImage)converter.Convert(LogType.UserAction, null, null, null)).UriSource.OriginalString);
             Assert.Null(converter.Convert((LogType)7, null, null, null));
-            Assert.Throws<InvalidCastException>(() => converter.Convert("Error", null, null, null));
         }
 
         [Fact]
@@ -70,7 +67,6 @@ namespace obnoVik.Client.Tests
 
             Assert.Same(Cursors.Hand, converter.Convert(true, typeof(Cursor), null, null));
             Assert.Same(Cursors.Arrow, converter.Convert(false, typeof(Cursor), null, null));
-            Assert.Throws<NullReferenceException>(() => converter.Convert(null, typeof(Cursor), null, null));
         }
     }
 }

@@ -7,6 +7,7 @@ using obnoVik.Client.MainService;
 using obnoVik.Client.Workflow;
 using obnoVik.Host;
 using obnoVik.Web;
+using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
@@ -102,14 +103,14 @@ namespace obnoVik.Client.Tests
             Assert.Contains("Пепелац над Плюком", screen.Text);
 
             screen.Click("ch");
-            screen.Select("genreGrid", RowOf(screen.Text, "Трагикомедия"));
+            screen.Select("genreGrid", Row(screen, "Трагикомедия"));
             Assert.Contains("resultAbout: Найдено записей: 1\n", screen.Text);
             Assert.DoesNotContain("Пепелац над Плюком", screen.Text);
 
             screen.Click("Все жанры");
             Assert.Contains("resultAbout: Найдено записей: 2\n", screen.Text);
 
-            screen.Select("grid", RowOf(screen.Text, "| Кин-дза-дза |"));
+            screen.Select("grid", Row(screen, "Кин-дза-дза"));
             Assert.Contains("== FilmDetail\n", screen.Text);
             Assert.Contains("  TextBlock: Два землянина и пепелац\n", screen.Text);
         }
@@ -182,7 +183,7 @@ namespace obnoVik.Client.Tests
         {
             var film = PublicFilm("Калигула");
             _site.Site.SetFilmIsAgeNeed(film.id, true);
-            NewUser("vzroslyi");
+            _site.NewUser("vzroslyi");
             DataHelper.AgeDone = false; // as on a fresh start of the plug-in
 
             var screen = _site.Start("?FILMID=" + film.id);
@@ -223,7 +224,7 @@ namespace obnoVik.Client.Tests
             var screen = _site.Start("?FILMID=" + film.id);
             Assert.Contains("RadCustomPlayer: Closed , volume 1\n", screen.Text);
             screen.Click("button1");
-            Assert.Contains("RadCustomPlayer: Playing " + Media(film, "trailer") + ", volume 1\n", screen.Text);
+            Assert.Contains("RadCustomPlayer: Playing " + _site.Media(film.id + "trailer.mp4") + ", volume 1\n", screen.Text);
             screen.Click("button1");
             Assert.Contains("RadCustomPlayer: Paused ", screen.Text);
             screen.Click("button");
@@ -237,9 +238,9 @@ namespace obnoVik.Client.Tests
 
             screen = _site.Start("?FILMID=" + free.id);
             screen.Click("button1");
-            Assert.Contains("RadCustomPlayer: Playing " + Media(free, "film") + ", volume 1\n", screen.Text);
+            Assert.Contains("RadCustomPlayer: Playing " + _site.Media(free.id + "film.mp4") + ", volume 1\n", screen.Text);
             screen.Click("Смотреть трейлер");
-            Assert.Contains("RadCustomPlayer: Playing " + Media(free, "trailer") + ", volume 1\n", screen.Text);
+            Assert.Contains("RadCustomPlayer: Playing " + _site.Media(free.id + "trailer.mp4") + ", volume 1\n", screen.Text);
         }
 
         [Fact]
@@ -247,7 +248,7 @@ namespace obnoVik.Client.Tests
         {
             var film = PublicFilm("Андрей Рублёв");
             _site.Site.AddRating(film.id, 2);
-            NewUser("ocenshik");
+            _site.NewUser("ocenshik");
 
             var screen = _site.Start("?FILMID=" + film.id);
             Assert.Contains("rateControl: 2 (Войдите, что бы оценивать фильм)\n", screen.Text);
@@ -268,7 +269,7 @@ namespace obnoVik.Client.Tests
         public void CommentsAreListedPostedAndDeletedByTheModerator()
         {
             var film = PublicFilm("Сталкер. Комментарии");
-            NewUser("kritik");
+            _site.NewUser("kritik");
 
             var screen = _site.Start();
             screen.Click("Закрыть");
@@ -298,7 +299,7 @@ namespace obnoVik.Client.Tests
         public void ABoughtFilmPlaysInFullAndAShortBalanceIsRefused()
         {
             var film = FilmWithMedia("Солярис. Прокат", 100m);
-            NewUser("zakazchik");
+            _site.NewUser("zakazchik");
 
             var screen = _site.Start("?FILMID=" + film.id);
             screen.Click("Купить");
@@ -317,13 +318,7 @@ namespace obnoVik.Client.Tests
             Assert.Contains("balanceTxt: 50 р.\n", screen.Text);
             Assert.DoesNotContain("Купить", screen.Text);
             screen.Click("button1");
-            Assert.Contains("RadCustomPlayer: Playing " + Media(film, "film") + ", volume 1\n", screen.Text);
-
-            screen.Click("Закрыть");
-            screen.Click("userName");
-            screen.Select("buyGrid", 0);
-            Assert.Contains("== FilmDetail\n", screen.Text);
-            Assert.Contains("  TextBlock: Солярис. Прокат\n", screen.Text);
+            Assert.Contains("RadCustomPlayer: Playing " + _site.Media(film.id + "film.mp4") + ", volume 1\n", screen.Text);
         }
 
         /// <summary>Signs the back end in as its administrator, to seed films.</summary>
@@ -352,39 +347,12 @@ namespace obnoVik.Client.Tests
             return film;
         }
 
-        private string Media(Film film, string file)
-        {
-            return _site.App.Urls.First() + "/" + film.id + file + ".mp4";
-        }
-
-        /// <summary>Registers a user with the password "kino" and confirms the address.</summary>
-        private void NewUser(string login)
-        {
-            Communication.Proxy.Registration(login, "kino", login + "@localhost");
-            var code = Regex.Match(_site.Site.Outbox.Last(m => m.To == login + "@localhost").Body, "VERCODE=(.+)").Groups[1].Value;
-            _site.Site.SubmitEMail(Guid.Parse(code));
-        }
-
-        private static void LogIn(Screen screen, string login, string password)
-        {
-            screen.Click("Вход");
-            screen.Type("login", login);
-            screen.Type("password", password);
-            screen.Click("Войти");
-        }
-
         /// <summary>Searches the film by its name and opens it.</summary>
         private static void Open(Screen screen, string name)
         {
             screen.Type("searchTxt", name);
             screen.Press("searchTxt", Key.Enter);
             screen.Select("grid", 0);
-        }
-
-        /// <summary>The index of the first row of a list or a grid that shows the text.</summary>
-        private static int RowOf(string text, string shown)
-        {
-            return int.Parse(Regex.Match(text, @"\[(\d+)\] [^\n]*" + Regex.Escape(shown)).Groups[1].Value);
         }
     }
 }

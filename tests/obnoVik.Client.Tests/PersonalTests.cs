@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Input;
 using obnoVik.Host;
 using obnoVik.Web;
+using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
@@ -19,7 +20,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void ThePersonalPageShowsTheBalancePaymentsAndPurchasesAndOpensABoughtFilm()
         {
-            NewUser("pokupatel");
+            _site.NewUser("pokupatel");
             var film = Communication.Proxy.CreateNewFilm("Купленный фильм");
             Communication.Proxy.SetFilmPrice(film.id, 40m);
             _site.Site.TopUp("pokupatel", 100m);
@@ -49,7 +50,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void APaymentModuleOpensItsPageForTheUser()
         {
-            NewUser("platelshik");
+            _site.NewUser("platelshik");
             var screen = SignedIn("platelshik", "kino");
             screen.Click("userName");
             screen.Click("Пополнить баланс");
@@ -86,7 +87,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void TheRoleIsChangedOnceOneIsChosen()
         {
-            NewUser("rolevoi");
+            _site.NewUser("rolevoi");
             var screen = OpenUser("rolevoi");
             screen.Click("Сменить роль");
             screen.Click("ОК");
@@ -105,7 +106,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void AUserIsDisabledAndEnabledAndAFailureTurnsTheBoxBack()
         {
-            NewUser("blokiruemyi");
+            _site.NewUser("blokiruemyi");
             var screen = OpenUser("blokiruemyi");
             screen.Click("Заблокирован");
             Assert.Contains("messageTxt: Готово\n", screen.Text);
@@ -127,7 +128,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void AUserIsDeletedOnlyAfterYes()
         {
-            NewUser("udalyaemyi");
+            _site.NewUser("udalyaemyi");
             var screen = OpenUser("udalyaemyi");
             screen.Click("Удалить пользователя");
             screen.Click("Нет");
@@ -145,7 +146,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void TheAdministratorOpensTheUsersPersonalPage()
         {
-            NewUser("chuzhoi");
+            _site.NewUser("chuzhoi");
             _site.Site.TopUp("chuzhoi", 70m);
             var screen = OpenUser("chuzhoi");
             screen.Click("Личная страница");
@@ -156,7 +157,7 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void AMailIsSentToTheUserUnlessItsTextIsEmpty()
         {
-            NewUser("adresat");
+            _site.NewUser("adresat");
             var screen = OpenUser("adresat");
             var sent = _site.Site.Outbox.Count;
             screen.Click("Написать письмо");
@@ -176,7 +177,7 @@ namespace obnoVik.Client.Tests
         {
             var screen = _site.Start();
             screen.Click("Закрыть");
-            ShellTests.LogIn(screen, "admin", "не тот");
+            LogIn(screen, "admin", "не тот");
             screen.Click("ОК");
             screen.Type("password", "admin");
             screen.Click("Войти");
@@ -189,32 +190,24 @@ namespace obnoVik.Client.Tests
         [Fact]
         public void WithoutThePermissionTheAdministrationIsHiddenAndSignedOutThereIsNoPersonalPage()
         {
-            NewUser("prostoi");
+            _site.NewUser("prostoi");
             var screen = _site.Start();
             screen.Click("Закрыть");
             screen.Click("userName");
             Assert.DoesNotContain("== PersonalPage", screen.Text);
 
-            ShellTests.LogIn(screen, "prostoi", "kino");
+            LogIn(screen, "prostoi", "kino");
             Assert.Contains("userName: prostoi\n", screen.Text);
             Assert.DoesNotContain("Пользователи", screen.Text);
             Assert.DoesNotContain("Права доступа", screen.Text);
             Assert.DoesNotContain("Журнал", screen.Text);
         }
 
-        /// <summary>A registered user with a confirmed address (password "kino"); the administrator is left signed in on the site.</summary>
-        private void NewUser(string login)
-        {
-            Communication.Proxy.Registration(login, "kino", login + "@localhost");
-            _site.SignIn("admin", "admin");
-            Communication.Proxy.ManualAcceptMail(login);
-        }
-
         private Screen SignedIn(string login, string password)
         {
             var screen = _site.Start();
             screen.Click("Закрыть");
-            ShellTests.LogIn(screen, login, password);
+            LogIn(screen, login, password);
             return screen;
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using jSLCore.Client.Presentation.AuthorizeService;
 using obnoVik.Host;
+using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
@@ -127,7 +129,7 @@ namespace obnoVik.Client.Tests
         }
 
         [Fact]
-        public void TheRolesPanelListsTheRolesWithTheirPermissions()
+        public void TheRolesPanelListsTheRolesWithTheirPermissionsAndAPermissionGrantedThereHolds()
         {
             var screen = _site.Start();
             screen.Click("Закрыть");
@@ -139,6 +141,17 @@ namespace obnoVik.Client.Tests
 
             screen.Select("roles", 0);
             Assert.Contains("CheckBox: [x] SuperVisor\n", screen.Text);
+
+            screen.Select("roles", 1);
+            screen.Click("CreateNewFilm");
+            _site.NewUser("montazher");
+            var user = _site.Start();
+            user.Click("Закрыть");
+            LogIn(user, "montazher", "kino");
+            var granted = user.Text;
+            _site.SignIn("admin", "admin");
+            _site.Site.SaveRole(new RoleDescription { id = _site.Site.SearchRoles("Пользователь")[0].id, Name = "Пользователь", Permissions = new int[0] });
+            Assert.Contains("HyperlinkButton: Добавить фильм\n", granted);
         }
 
         [Fact]
@@ -172,14 +185,6 @@ namespace obnoVik.Client.Tests
             screen.Click("Поиск");
             screen.Click("Поиск");
             Assert.Contains("mainLink: Главная\n  HyperlinkButton searchLink: Поиск {#FFFFA500}\n", screen.Text);
-        }
-
-        internal static void LogIn(Screen screen, string login, string password)
-        {
-            screen.Click("Вход");
-            screen.Type("login", login);
-            screen.Type("password", password);
-            screen.Click("Войти");
         }
 
         /// <summary>The link of the last letter to the address.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Browser;
 using jSLCore.Client.Presentation.AuthorizeService;
@@ -46,6 +47,35 @@ namespace obnoVik.Client.Tests
         public Screen Start(string query = "")
         {
             return Screen.Start(new Uri(App.Urls.First() + "/" + query));
+        }
+
+        /// <summary>A registered user with a confirmed address (password "kino"); the administrator is left signed in on the site.</summary>
+        public void NewUser(string login)
+        {
+            Communication.Proxy.Registration(login, "kino", login + "@localhost");
+            SignIn("admin", "admin");
+            Communication.Proxy.ManualAcceptMail(login);
+        }
+
+        /// <summary>The address of a media file stored on the site.</summary>
+        public string Media(string name)
+        {
+            return App.Urls.First() + "/" + name;
+        }
+
+        /// <summary>Signs in through the login dialog of the shell, as a person does.</summary>
+        public static void LogIn(Screen screen, string login, string password)
+        {
+            screen.Click("Вход");
+            screen.Type("login", login);
+            screen.Type("password", password);
+            screen.Click("Войти");
+        }
+
+        /// <summary>The row of a grid or list on the screen that shows these cells.</summary>
+        public static int Row(Screen screen, string cells)
+        {
+            return int.Parse(Regex.Match(screen.Text, @"\[(\d+)\] ([^\n]* \| )?" + Regex.Escape(cells) + @"( \||\n)").Groups[1].Value);
         }
 
         public async Task DisposeAsync()

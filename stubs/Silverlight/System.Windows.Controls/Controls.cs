@@ -187,8 +187,6 @@ namespace System.Windows.Controls
 
         public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached(typeof(int), null);
 
-        public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached(typeof(int), new PropertyMetadata(1));
-
         public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached(typeof(int), new PropertyMetadata(1));
 
         public Collection<RowDefinition> RowDefinitions { get; } = new Collection<RowDefinition>();

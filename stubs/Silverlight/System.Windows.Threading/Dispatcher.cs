@@ -17,7 +17,7 @@ namespace System.Windows.Threading
         internal static Dispatcher Current { get; private set; } = new Dispatcher();
 
         /// <summary>
-        /// Stand-in: makes a fresh dispatcher the UI dispatcher (Deployment.Current.Dispatcher) and the
+        /// Stand-in: makes a fresh dispatcher the UI dispatcher and the
         /// SynchronizationContext of the calling thread, which becomes the UI thread. Elements created
         /// before keep posting to their own, now silent, dispatcher.
         /// </summary>
@@ -29,7 +29,6 @@ namespace System.Windows.Threading
                 Current.queue.Clear();
             }
             Current = new Dispatcher();
-            Deployment.Current = new Deployment();
             SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(Current));
             return Current;
         }

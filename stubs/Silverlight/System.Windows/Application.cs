@@ -1,4 +1,4 @@
-// Stand-in for Silverlight's Application, Deployment and the plug-in host: the running program, its
+// Stand-in for Silverlight's Application and the plug-in host: the running program, its
 // resources and its root element. The host (or a test) creates the program's Application and raises
 // its Startup; nothing is rendered.
 using System.Collections.Generic;
@@ -63,11 +63,6 @@ namespace System.Windows
 
     public class StartupEventArgs : EventArgs
     {
-    }
-
-    public sealed class Deployment : DependencyObject
-    {
-        public static Deployment Current { get; internal set; } = new Deployment();
     }
 }
 
