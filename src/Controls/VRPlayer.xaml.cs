@@ -207,7 +207,7 @@ namespace obnoVik.Client.Controls
             {
                 // The bitrate is shown in Mbps. For example, 1,572,864 bps gives 1.5.
                 double d = player.VideoPlaybackTrack.Bitrate / (1024.0 * 1024.0);
-                bpsTxt.Text = "Качество воспроизведения: " + d.ToString().Substring(0, 3) + "Mbps";
+                bpsTxt.Text = "Качество воспроизведения: " + d.ToString("0.0") + "Mbps";
             }
         }
 

@@ -395,6 +395,7 @@ namespace obnoVik.Client.Forms
                     // int for Read, which fits because the limit is below int.MaxValue.
                     if (file.Length > 30000000)
                     {
+                        file.Close();
                         ErrorBox.ShowDialog("Размер файла слишком большой");
                         return;
                     }
@@ -488,6 +489,7 @@ namespace obnoVik.Client.Forms
                     FileStream file = dlg.File.OpenRead();
                     if (file.Length > 30000000)
                     {
+                        file.Close();
                         ErrorBox.ShowDialog("Размер файла слишком большой");
                         return;
                     }

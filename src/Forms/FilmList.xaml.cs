@@ -60,6 +60,10 @@ namespace obnoVik.Client.Forms
                 (sender, args) => { args.Result = Communication.Proxy.SearchFilms(args.String, (bool)args.Params[1], (int?)args.Params[2]); },
                 (o, eventArgs) =>
                     {
+                        if (eventArgs.Error != null)
+                        {
+                            return;
+                        }
                         result = (int[]) eventArgs.Result;
 
                         // A new search drops the trigger from the previous result before the
@@ -71,8 +75,8 @@ namespace obnoVik.Client.Forms
 
                         loadAllButton.Visibility = Visibility.Visible;
                         // A fresh collection replaces the grid source, so films from earlier
-                        // searches are not kept; ShowNextPage appends to whatever collection is
-                        // current.
+                        // searches are not kept; ShowNextPage appends to the collection that is
+                        // current when it is called.
                         Films= new System.Collections.ObjectModel.ObservableCollection<MainService.Film>();
                         ShowNextPage(15);
                     },
@@ -126,16 +130,19 @@ namespace obnoVik.Client.Forms
             }
 
             VisualStateManager.GoToState(this, "Loading", true);
-
+            var films = Films;
 
             this.DoWork(dontShowSplashScreen,
                 (sender, args) => { args.Result = Communication.Proxy.GetFilms((int[])args.Params[0]); },
                 (o, eventArgs) =>
                     {
-                        var select = (IEnumerable<MainService.Film>)eventArgs.Result;
-                        foreach (var b in select)
+                        if (eventArgs.Error == null)
                         {
-                            Films.Add(b);
+                            var select = (IEnumerable<MainService.Film>)eventArgs.Result;
+                            foreach (var b in select)
+                            {
+                                films.Add(b);
+                            }
                         }
                         VisualStateManager.GoToState(this, "Ready", true);
                     },

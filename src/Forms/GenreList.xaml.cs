@@ -65,10 +65,14 @@ namespace obnoVik.Client.Forms
                                                                             args.Result = Communication.Proxy.AddGenre(title), (o1, eventArgs) =>
                                                                                                                                {
                                                                                                                                    // A new genre goes at the top of the list so it
-                                                                                                                                   // stays visible without reloading. This assumes the
-                                                                                                                                   // initial load has already set Genres.
+                                                                                                                                   // stays visible without reloading. After a failed
+                                                                                                                                   // initial load the list starts with it.
                                                                                                                                    if (eventArgs.Error == null)
+                                                                                                                                   {
+                                                                                                                                       if (Genres == null)
+                                                                                                                                           Genres = new ObservableCollection<Genre>();
                                                                                                                                        Genres.Insert(0, (Genre)eventArgs.Result);
+                                                                                                                                   }
                                                                                                                                });
                                        });
         }

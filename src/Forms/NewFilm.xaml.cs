@@ -26,15 +26,19 @@ namespace obnoVik.Client.Forms
         }
 
         /// <summary>
-        /// The name is sent as args.String. The completion handler casts the result to Film without
-        /// checking eventArgs.Error, and the id it passes on is what the caller opens as film
-        /// details.
+        /// The name is sent as args.String. On success the completion handler casts the result to
+        /// Film, and the id it passes on is what the caller opens as film details; on error the
+        /// dialog stays open.
         /// </summary>
         public override void OkClicked()
         {
             DoWork("Создание фильма", (o, args) =>
                          args.Result = Communication.Proxy.CreateNewFilm(args.String), (o, eventArgs) =>
                                                                                         {
+                                                                                            if (eventArgs.Error != null)
+                                                                                            {
+                                                                                                return;
+                                                                                            }
                                                                                             var film = (Film)eventArgs.Result;
                                                                                             this.InvokeDataSelected(film.id);
                                                                                         }, this.nameTxt.Value);

@@ -139,9 +139,9 @@ namespace obnoVik.Client.Forms
         {
             var cstrings = CurrentTags.Select(t => t.Val);
 
-            // This match is case-sensitive, while the FirstOrDefault below ignores case; a string
-            // that differs only by case goes to the else branch and is inserted.
-            if (cstrings.Contains(selString))
+            // This match ignores case, as the FirstOrDefault below does, so a string that differs
+            // only by case selects the tag already there.
+            if (cstrings.Any(c => c.ToUpper() == selString.ToUpper()))
             {
                 currentGrid.SelectedItem = CurrentTags.FirstOrDefault(c => c.Val.ToUpper() == selString.ToUpper());
             }
@@ -164,8 +164,8 @@ namespace obnoVik.Client.Forms
             // box matches the first tag.
             var searchText = txt.Text.ToUpper();
 
-            // AllTags is null until the cloud load finishes, so typing before then throws here.
-            var found = AllTags.FirstOrDefault(t => t.ToUpper().Contains(searchText));
+            // AllTags is null until the cloud load finishes, so typing before then finds nothing.
+            var found = AllTags == null ? null : AllTags.FirstOrDefault(t => t.ToUpper().Contains(searchText));
 
             if (found != null)
             {

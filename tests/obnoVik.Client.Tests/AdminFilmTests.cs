@@ -39,6 +39,15 @@ namespace obnoVik.Client.Tests
             Assert.Contains("== FilmDetail\n", screen.Text);
             Assert.Contains("TextBlock: Название: \n  TextBlock: Новый фильм\n", screen.Text);
             Assert.Equal("Новый фильм", Film(id).Name);
+
+            // Signed out on the site meanwhile: the refusal is shown and the dialog stays.
+            screen.Click("Закрыть");
+            screen.Click("Добавить фильм");
+            _site.Site.Logout();
+            screen.Type("nameTxt", "Без входа");
+            screen.Click("Создать");
+            Assert.Contains("== NewFilm\n", screen.Text);
+            Assert.Contains("messageTxt: Необходимо войти в систему\n", screen.Text);
         }
 
         [Fact]
@@ -96,7 +105,9 @@ namespace obnoVik.Client.Tests
         public void TagsAreTypedInsertedAddedFromTheCloudAndRemovedWithoutDuplicatesAndADeletedTagLeavesTheCloud()
         {
             var screen = NewFilm("Тэги", out var id);
-            screen.Click("Тэги: ");
+            // Typed before the cloud has come, the search finds nothing yet.
+            screen.Find("Тэги: ").RaiseMouseClick();
+            screen.Type("txt", "ц");
             screen.Select("currentGrid", 0);
             screen.Type("currentGrid", "цак");
             screen.Click("Сохранить");
@@ -267,8 +278,8 @@ namespace obnoVik.Client.Tests
             LogIn(screen, "bezprav", "kino");
             Assert.Contains("userName: bezprav\n", screen.Text);
             Assert.DoesNotContain("Добавить фильм", screen.Text);
-            screen.Click("Поиск");
-            screen.Click("Показать все");
+            screen.Type("searchTxt", "Чужой фильм");
+            screen.Press("searchTxt", Key.Enter);
             screen.Select("grid", Row(screen, "Чужой фильм"));
 
             foreach (var button in new[] { "Смотреть фильм", "Сменить источник", "Сменить трейлер", "Сменить обложку", "Сменить постер", "Удалить фильм" })

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using obnoVik.Client.MainService;
 using obnoVik.Client.Workflow;
@@ -137,6 +138,23 @@ namespace obnoVik.Client.Tests
             screen.Click("Показать все");
             Assert.Equal(31, Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия").Count);
             Assert.DoesNotContain("Показать все", screen.Text);
+
+            // A second search before the first has answered shows its own films only.
+            ((ButtonBase)screen.Find("searchButton")).RaiseClick();
+            screen.Select("genreGrid", 0);
+            Assert.Contains("resultAbout: Найдено записей: 0\n", screen.Text);
+            Assert.Empty(Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия"));
+
+            // With the site down, a page that fails leaves the list not loading, and a search that fails is shown.
+            screen.Click("Все жанры");
+            _site.Down(() =>
+            {
+                screen.Scroll("grid", 14);
+                screen.Click("searchButton");
+            });
+            Assert.Equal(15, Regex.Matches(screen.Text, @"\] [^\n]*Сериал, серия").Count);
+            Assert.DoesNotContain("Загрузка...", screen.Text);
+            Assert.Contains("== ErrorBox\n", screen.Text);
         }
 
         [Fact]

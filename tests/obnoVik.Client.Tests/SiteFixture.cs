@@ -57,6 +57,23 @@ namespace obnoVik.Client.Tests
             Communication.Proxy.ManualAcceptMail(login);
         }
 
+        /// <summary>Takes the steps while the site is down, then starts a new site at the same address, with the data of a new start.</summary>
+        public void Down(Action steps)
+        {
+            var url = App.Urls.First();
+            // Off the program's thread, whose dispatcher runs only while the program is acted on.
+            Task.Run(DisposeAsync).Wait();
+            try
+            {
+                steps();
+            }
+            finally
+            {
+                App = Program.Build("--urls", url, "--Site:Files=" + _files);
+                Task.Run(() => App.StartAsync()).Wait();
+            }
+        }
+
         /// <summary>The address of a media file stored on the site.</summary>
         public string Media(string name)
         {
