@@ -14,10 +14,10 @@ namespace obnoVik.Client.MainService
     public class MainServiceSyncedChannel
     {
         MainServiceChannel _asyncChannel;
-        public MainServiceSyncedChannel(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress rem)
+        public MainServiceSyncedChannel(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
         {
             var factory = new System.ServiceModel.ChannelFactory<MainServiceChannel>(
-                   binding, rem);
+                   binding, remoteAddress);
             CreateChannel(factory);
         }
         /// <summary>

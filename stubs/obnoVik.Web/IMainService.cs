@@ -1,5 +1,5 @@
 // Replacement of the film site's back end: the contract of MainService.svc, the synchronous twin of
-// the client's src/MainService/Reference.3.cs interface (same name, namespace, actions and parameter
+// the client's src/MainService/Contracts.cs interface (same name, namespace, actions and parameter
 // names, so the client's messages reach these methods).
 using System;
 using System.ServiceModel;

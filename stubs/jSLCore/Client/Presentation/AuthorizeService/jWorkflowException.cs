@@ -1,5 +1,5 @@
 // Replacement for jSLCore's jWorkflowException: the fault detail that the back end sends when it
-// refuses an operation (the FaultContract of every operation of src/MainService/Reference.3.cs).
+// refuses an operation (the FaultContract of every operation of src/MainService/Contracts.cs).
 using System.Runtime.Serialization;
 
 namespace jSLCore.Client.Presentation.AuthorizeService
