@@ -14,7 +14,6 @@ namespace obnoVik.Client.Forms
 	using jSLCore.Client.Presentation.BaseControl.Selection;
 	using jSLCore.Client.Presentation.Wpf.TelerikSupport.Selection;
 	using jSLCore.Client.Presentation.AuthorizeService;
-	using System.ComponentModel;
 	using Telerik.Windows.Controls;
 	using jSLCore.Client.Presentation.Util;
 	using obnoVik.Client.ApplicationBase;
