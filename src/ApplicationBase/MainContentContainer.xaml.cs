@@ -41,7 +41,7 @@ namespace obnoVik.Client.ApplicationBase
         {
             switch (key)
             {
-                case "FILMID":
+                case PageNames.FilmDetail:
                     try
                     {
                         ShowFilm(int.Parse(value));
@@ -62,10 +62,9 @@ namespace obnoVik.Client.ApplicationBase
                 #region registration
                 // Confirms an e-mail address from a link. Only a value that parses as a Guid
                 // reaches the server; anything else shows an error and makes no call.
-                case "VERCODE" :
-                    var code = value;
-                    Guid g;
-                    if(Guid.TryParse(code, out g))
+                case PageNames.EmailVerificationCode :
+                    Guid code;
+                    if(Guid.TryParse(value, out code))
                     {
                         const string title = "Подтверждение регистрации";
                         // The Guid travels as the work argument (args.Guid) instead of being
@@ -79,7 +78,7 @@ namespace obnoVik.Client.ApplicationBase
                                                                                                InfoBox.ShowDialog("Ваш адрес электронной почты подтвержден. Ваш аккаунт разблокирован.Окно будет закрыто автоматически.");
                                                                                                ReloadWithOutParameters();
                                                                                            }
-                                                                                       }, g );
+                                                                                       }, code);
                     }
                     else
                     {
@@ -90,28 +89,26 @@ namespace obnoVik.Client.ApplicationBase
                 #region password change
                 // Password reset from a link: the code is checked as a Guid before the user is
                 // asked for a new password, so a bad link never opens the prompt.
-                case "PWDCHANGE" :
-                    var guid = value;
-                    Guid rescCode = new Guid();
-                    if (Guid.TryParse(guid, out rescCode))
+                case PageNames.PwdChangeVerificationCode :
+                    Guid resetCode;
+                    if (Guid.TryParse(value, out resetCode))
                     {
                         var edited = new jAskForStringBox("Укажите новый пароль:", "", false);
                         edited.ShowDialog((sender, data) =>
                                               {
-                                                  var vCode = data as string;
+                                                  var password = data as string;
                                                   // A null or empty password is refused before any
                                                   // server call. The user must open the link again to
                                                   // retry.
-                                                  if (!string.IsNullOrEmpty(vCode))
+                                                  if (!string.IsNullOrEmpty(password))
                                                   {
-                                                      // rescCode and vCode are passed as work parameters.
+                                                      // resetCode and password are passed as work parameters.
                                                       // Index 1 of Params is the password, so the argument
                                                       // order after the callbacks must stay code first,
                                                       // then password.
                                                       DoWork("Смена пароля", (o, args) =>
                                                                                  Communication.Proxy.SubmitPasswordChange(args.Guid,
-                                                                                                                          (string)((object[])args.Params)
-                                                                                                                                      [1]),
+                                                                                                                          (string)args.Params[1]),
                                                              (sender1, eventArgs) =>
                                                                  {
                                                                      if (eventArgs.Error == null)
@@ -120,7 +117,7 @@ namespace obnoVik.Client.ApplicationBase
                                                                              "Пароль изменен. Окно будет закрыто автоматически");
                                                                          ReloadWithOutParameters();
                                                                      }
-                                                                 }, rescCode, vCode);
+                                                                 }, resetCode, password);
                                                   }
                                                   else
                                                   {
@@ -319,7 +316,7 @@ namespace obnoVik.Client.ApplicationBase
             {
                 DoWork("Обновление баланса",
                        (sender, args) =>
-                       args.Result = obnoVik.Client.Communication.Proxy.GetCurrentBalance(), (o, eventArgs) =>
+                       args.Result = Communication.Proxy.GetCurrentBalance(), (o, eventArgs) =>
                        {
                            if (eventArgs.Error == null)
                            {
@@ -372,21 +369,20 @@ namespace obnoVik.Client.ApplicationBase
             var edited = new jAskForStringBox("Текст письма:", String.Empty, true);
             edited.ShowDialog((sender, data) =>
                                   {
-                                      var title = data as string;
-                                      if (!string.IsNullOrEmpty(title))
+                                      var text = data as string;
+                                      if (!string.IsNullOrEmpty(text))
                                       {
                                           DoWork("Отправка письма",
                                                  (o, args) =>
                                                  Communication.Proxy.SendMailToUser(args.String,
-                                                                                    (string)
-                                                                                    ((object[]) args.Params)[1]),
+                                                                                    (string)args.Params[1]),
                                                  (sender1, eventArgs) =>
                                                      {
                                                          if (eventArgs.Error == null)
                                                          {
                                                              InfoBox.ShowDialog("Письмо отправлено. Пользователь сможет ответить непосредственно на ваш e-mail.");
                                                          }
-                                                     }, toLogin, title);
+                                                     }, toLogin, text);
                                       }
                                   }, this);
         }

@@ -3,6 +3,7 @@ using System.Globalization;
 using obnoVik.Client;
 using jSLCore.Client.Presentation.jBinding;
 using jSLCore.Client.Utility;
+using obnoVik.Client.Workflow;
 
 namespace obnoVik.Client.Converters
 {
@@ -17,7 +18,7 @@ namespace obnoVik.Client.Converters
             if (value is int)
             {
                 var id = (int)value;
-                return UIHelper.GenerateWebLink("FILMID", id.ToString());
+                return UIHelper.GenerateWebLink(PageNames.FilmDetail, id.ToString());
             }
             return "Невозможно определить ссылку";
         }

@@ -55,7 +55,7 @@ namespace obnoVik.Client.Forms
                                                                            // send the login in its place.
                                                                            DoWork("Запрос на смену пароля...", delegate(object o1, jSLCore.Client.Presentation.BaseControl.MultiDoWorkEventArgs eventArgs)
                                                                            {
-                                                                               Communication.Proxy.ResetPassword(eventArgs.String, (string)((object[])eventArgs.Params)[1]);
+                                                                               Communication.Proxy.ResetPassword(eventArgs.String, (string)eventArgs.Params[1]);
                                                                            }, delegate(object sender2, System.ComponentModel.RunWorkerCompletedEventArgs completedEventArgs)
                                                                                   {
                                                                                       // The success message appears only when the call

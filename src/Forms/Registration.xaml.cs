@@ -14,7 +14,7 @@ namespace obnoVik.Client.Forms
         {
             // The login arrives as args.String, and the password and mail as Params[1] and [2], in
             // the order of the trailing arguments.
-            DoWork("Регистрация", (sender, args) => Communication.Proxy.Registration((string)args.String, (string)((object[])args.Params)[1], (string)((object[])args.Params)[2]), (o, eventArgs) =>
+            DoWork("Регистрация", (sender, args) => Communication.Proxy.Registration(args.String, (string)args.Params[1], (string)args.Params[2]), (o, eventArgs) =>
                                                          {
                                                              if (eventArgs.Error == null)
                                                              {
