@@ -15,7 +15,7 @@ namespace obnoVik.Client.Controls
         /// VideoBrush and supplies the playback controls.
         /// </summary>
         public readonly RadCustomPlayer player;
-        private readonly Grid _grid2;
+        private readonly Grid _contentGrid;
         private Timer _seekTimer;
         /// <summary>
         /// Set while the timer writes the slider, so that the resulting ValueChanged does not seek
@@ -26,14 +26,14 @@ namespace obnoVik.Client.Controls
         public bool CachedIsStreamingSource;
 
         /// <summary>
-        /// grid2 is the container that holds this control outside fullscreen. It is needed to move
-        /// the control into the popup and back.
+        /// contentGrid is the container that holds this control outside fullscreen. It is needed to
+        /// move the control into the popup and back.
         /// </summary>
-        public VRPlayer(RadCustomPlayer customPlayer, Grid grid2)
+        public VRPlayer(RadCustomPlayer customPlayer, Grid contentGrid)
             : this()
         {
             player = customPlayer;
-            _grid2 = grid2;
+            _contentGrid = contentGrid;
             grid.Children.Clear();
             player.MediaFailed += PlayerOnMediaFailed;
             player.MediaOpened += mediaOpened;
@@ -119,14 +119,14 @@ namespace obnoVik.Client.Controls
 
         private void ContentOnFullScreenChanged(object sender, EventArgs eventArgs)
         {
-            // In fullscreen the control moves out of grid2 into a popup sized to the whole host
-            // content. Leaving fullscreen moves it back. It must be removed from grid2 before
-            // being added elsewhere, because an element can have only one parent.
+            // In fullscreen the control moves out of contentGrid into a popup sized to the whole
+            // host content. Leaving fullscreen moves it back. It must be removed from contentGrid
+            // before being added elsewhere, because an element can have only one parent.
             if(Application.Current.Host.Content.IsFullScreen)
             {
                 controlPanelFullScreenPresenter.Width = Application.Current.Host.Content.ActualWidth;
                 controlPanelFullScreenPresenter.Height = Application.Current.Host.Content.ActualHeight;
-                _grid2.Children.Remove(this);
+                _contentGrid.Children.Remove(this);
                 controlPanelFullScreenPresenter.Children.Add(this);
                 popup.IsOpen = true;
                 // Focus lets key_Down keep receiving keys inside the popup.
@@ -136,7 +136,7 @@ namespace obnoVik.Client.Controls
             else
             {
                 controlPanelFullScreenPresenter.Children.Clear();
-                _grid2.Children.Add(this);
+                _contentGrid.Children.Add(this);
                 popup.IsOpen = false;
                 ShowPanel();
             }

@@ -74,8 +74,8 @@ namespace obnoVik.Client.Forms
         /// </summary>
         private void deleteComment_Clicked(object sender, RoutedEventArgs e)
         {
-            var b = (FrameworkElement)sender;
-            var comment = (Comment)b.DataContext;
+            var element = (FrameworkElement)sender;
+            var comment = (Comment)element.DataContext;
 
             DoWork("Удаление комментария", (o, args) => { Communication.Proxy.DeleteComment(args.Int); },
                    (sender1, eventArgs) =>

@@ -33,7 +33,7 @@ namespace obnoVik.Client.Forms
         /// Set by the first rating change or by mouse-over. Until then, rating changes are treated
         /// as coming from data binding and are not sent to the server.
         /// </summary>
-        private bool ratingControl_Loaded = false;
+        private bool ratingLoaded = false;
         /// <summary>
         /// Held in a field so LoadRelative and OnUnloaded can abort a request that is still
         /// running.
@@ -168,7 +168,7 @@ namespace obnoVik.Client.Forms
             if (Film.AgeNeed && !DataHelper.AgeDone)
             {
                 var ask = new QuestionBox("Данный фильм имеет возрастное ограничение. Фильм запрещён к показу лицам, не достигшим совершеннолетия. Вам уже исполнилось 18 лет?",
-                    QuestionBoxType.Yesno);
+                    QuestionBoxType.YesNo);
                 ask.ShowDialog(delegate
                 {
                     // The flag is set before the server call, so a failed save does not bring the
@@ -258,14 +258,14 @@ namespace obnoVik.Client.Forms
                 var ask =
                     new QuestionBox(
                         string.Format("Купить фильм \"{0}\"?",
-                                      Film.Name), QuestionBoxType.Yesno);
+                                      Film.Name), QuestionBoxType.YesNo);
                 ask.ShowDialog(delegate
                 {
                     var ask2 =
                         new QuestionBox(
                             string.Format(
                                 "Вы собираетесь приобрести фильм \"{0}\" по цене \"{1}\". Эта сумма будет списана с вашего баланса. Фильм будет доступен в течении 14 дней.  Обязательно прочитайте договор оферты (внизу страницы) перед покупкой. Продолжить?",
-                                Film.Name, Film.Price), QuestionBoxType.Yesno);
+                                Film.Name, Film.Price), QuestionBoxType.YesNo);
 
                     ask2.ShowDialog(delegate
                     {
@@ -503,7 +503,6 @@ namespace obnoVik.Client.Forms
                         args.Result = Communication.Proxy.SetImageScreen(args.Int, (byte[])args.Params[1]);
                     }, (sender1, eventArgs) =>
                     {
-                        var ex = eventArgs.Error;
                     }, Film.id, Bytes);
                 }
 
@@ -659,7 +658,7 @@ namespace obnoVik.Client.Forms
             var binding = new BasicHttpBinding(BasicHttpSecurityMode.None)
             {
                 MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = 2147483647,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
 
                 SendTimeout = new TimeSpan(1, 0, 0, 0),
@@ -675,11 +674,11 @@ namespace obnoVik.Client.Forms
                     var films = completedEventArgs.Result;
                     foreach (var film in films)
                     {
-                        var controll = new Controls.FilmScreen
+                        var filmScreen = new Controls.FilmScreen
                         {
                             DataContext = film
                         };
-                        relatedRequests.Children.Add(controll);
+                        relatedRequests.Children.Add(filmScreen);
                     }
                 }
                 // The busy indicator is cleared on failure as well, so a failed request leaves an
@@ -899,13 +898,13 @@ namespace obnoVik.Client.Forms
 
         /// <summary>
         /// The first change raised by the rating control is not sent; it only sets
-        /// ratingControl_Loaded. After that, or once the mouse has been over the control, a change
+        /// ratingLoaded. After that, or once the mouse has been over the control, a change
         /// is sent to AddRating and the control is set to the average the server returns; that
         /// average's own change is not sent.
         /// </summary>
         private void rat_Chanched(object sender, RoutedPropertyChangedEventArgs<double?> e)
         {
-            if (ratingControl_Loaded)
+            if (ratingLoaded)
             {
                 DoWork("Добавление оценки", (o, args) =>
                 {
@@ -916,7 +915,7 @@ namespace obnoVik.Client.Forms
                     {
                         CheckCanRate();
                         // The average shown is no new rating: its change is swallowed as at load.
-                        ratingControl_Loaded = false;
+                        ratingLoaded = false;
                         rateControl.Value = (double)eventArgs.Result;
 
                     }
@@ -924,7 +923,7 @@ namespace obnoVik.Client.Forms
             }
             else
             {
-                ratingControl_Loaded = true;
+                ratingLoaded = true;
             }
         }
 
@@ -934,9 +933,9 @@ namespace obnoVik.Client.Forms
         /// </summary>
         private void deleteFilm_Clicked(object sender, RoutedEventArgs e)
         {
-            var uu = new QuestionBox("После удаления фильма станут недосупными комментарии пользователей и статистика по оплате. Продолжить?" + Film.Name,
-                QuestionBoxType.Yesnocancel);
-            uu.ShowDialog(
+            var question = new QuestionBox("После удаления фильма станут недосупными комментарии пользователей и статистика по оплате. Продолжить?" + Film.Name,
+                QuestionBoxType.YesNoCancel);
+            question.ShowDialog(
                 delegate
                 {
                     DoWork("Удаление фильма", (o, args) =>
@@ -964,9 +963,9 @@ namespace obnoVik.Client.Forms
         /// </summary>
         private void mouse_Over(object sender, MouseEventArgs e)
         {
-            if (!ratingControl_Loaded)
+            if (!ratingLoaded)
             {
-                ratingControl_Loaded = true;
+                ratingLoaded = true;
             }
         }
     }

@@ -138,15 +138,15 @@ namespace obnoVik.Client.Forms
                     {
                         if (eventArgs.Error == null)
                         {
-                            var select = (IEnumerable<MainService.Film>)eventArgs.Result;
-                            foreach (var b in select)
+                            var page = (IEnumerable<MainService.Film>)eventArgs.Result;
+                            foreach (var film in page)
                             {
-                                films.Add(b);
+                                films.Add(film);
                             }
                         }
                         VisualStateManager.GoToState(this, "Ready", true);
                     },
-                (object)idsForSelect, 0);
+                idsForSelect, 0);
         }
 
         private System.Collections.ObjectModel.ObservableCollection<MainService.Film> Films
@@ -196,8 +196,8 @@ namespace obnoVik.Client.Forms
         #region HELPER METHODS
         private void goFilm_Clicked(object sender, RowSelectedEventArgs e)
         {
-            MainService.Film id = (MainService.Film)e.RowObject;
-            ApplicationBase.MainContentContainer.Current.ShowFilm(id.id);
+            MainService.Film film = (MainService.Film)e.RowObject;
+            ApplicationBase.MainContentContainer.Current.ShowFilm(film.id);
         }
 
         #endregion

@@ -190,8 +190,7 @@ namespace obnoVik.Client.Forms
 			// main container.
 			var checkOut = (CheckOut) e.RowObject;
 
-			var mainContentContainer = MainContentContainer.Current;
-			mainContentContainer.ShowFilm(checkOut.FilmId);
+			MainContentContainer.Current.ShowFilm(checkOut.FilmId);
 		}
 
 		#endregion

@@ -129,7 +129,7 @@ namespace obnoVik.Client.Forms
 			var imageConverter = new jImageSourceConverter();
 
 			filmPoster.Content = imageConverter.Convert(poster, typeof (ImageSource),
-			                                            null, (CultureInfo) null);
+			                                            null, null);
 		}
 		private void LoadFavorites()
 		{
@@ -272,11 +272,10 @@ namespace obnoVik.Client.Forms
 		{
 			int selectedIndex = favoriteFilms.SelectedIndex;
 
-			// Count of items, not the last index; moving forward needs selectedIndex + 1 to stay
-			// below it.
-			int lastIndex = ((IEnumerable<Film>) favoriteFilms.ItemsSource).Count();
+			// Moving forward needs selectedIndex + 1 to stay below the count of items.
+			int count = ((IEnumerable<Film>) favoriteFilms.ItemsSource).Count();
             
-			if (lastIndex > (selectedIndex+1))
+			if (count > (selectedIndex+1))
 			{
 				favoriteFilms.SelectedIndex = favoriteFilms.SelectedIndex + 1;
 			}

@@ -13,6 +13,7 @@ using jSLCore.Client.Presentation.BaseControl;
 using jSLCore.Utility.Extensions;
 using jSLCore.Client.Presentation.BaseControl.DialogMessage;
 using Selection = jSLCore.Client.Presentation.BaseControl.Selection;
+using obnoVik.Web.Workflow;
 
 namespace obnoVik.Client.Forms
 {
@@ -35,7 +36,7 @@ namespace obnoVik.Client.Forms
         {
             // Splitting on ';' gives one entry per tag; a null string throws here, and an empty
             // string gives one empty tag.
-            var src = _tags.Split(';');
+            var src = _tags.Split(Constants.TagDelimiter);
 
             CurrentTags = CreatePack(src).ToObservableCollection();
             LoadTagCloud();
@@ -106,15 +107,15 @@ namespace obnoVik.Client.Forms
 
                 // The count is taken once per pass, which is why the loops stop right after a
                 // removal and the pass restarts.
-                var curCurrCount = CurrentTags.Count;
-                for (int i = 0; i < curCurrCount && allTheSame; i++)
+                var count = CurrentTags.Count;
+                for (int i = 0; i < count && allTheSame; i++)
                 {
 
                     CurrentTags[i].Val = CurrentTags[i].Val.ToUpper();
 
                     var tag = CurrentTags[i];
 
-                    for (int j = i + 1; j < curCurrCount; j++)
+                    for (int j = i + 1; j < count; j++)
                     {
                         if (tag.Val.ToUpper() == CurrentTags[j].Val.ToUpper())
                         {
@@ -137,11 +138,11 @@ namespace obnoVik.Client.Forms
 
         private void AddToCurrent(string selString)
         {
-            var cstrings = CurrentTags.Select(t => t.Val);
+            var values = CurrentTags.Select(t => t.Val);
 
             // This match ignores case, as the FirstOrDefault below does, so a string that differs
             // only by case selects the tag already there.
-            if (cstrings.Any(c => c.ToUpper() == selString.ToUpper()))
+            if (values.Any(c => c.ToUpper() == selString.ToUpper()))
             {
                 currentGrid.SelectedItem = CurrentTags.FirstOrDefault(c => c.Val.ToUpper() == selString.ToUpper());
             }
@@ -185,10 +186,10 @@ namespace obnoVik.Client.Forms
 
             foreach (var pack in CurrentTags)
             {
-                res += pack.Val.ToUpper() + ';';
+                res += pack.Val.ToUpper() + Constants.TagDelimiter;
             }
 
-            res = res.TrimEnd(';');
+            res = res.TrimEnd(Constants.TagDelimiter);
 
             InvokeDataSelected(res);
         }

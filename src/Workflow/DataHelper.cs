@@ -20,8 +20,7 @@ namespace obnoVik.Client.Workflow
             {
                 return new Uri(fileName);
             }
-            var address = new Uri(Path.Combine(UIHelper.GetCurrentWebHostAddress(), fileName));
-            return address;
+            return new Uri(Path.Combine(UIHelper.GetCurrentWebHostAddress(), fileName));
         }
 
         /// <summary>

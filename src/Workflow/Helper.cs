@@ -24,8 +24,7 @@ namespace obnoVik.Client.Workflow
                 t => t.GetCustomAttributes(typeof(ShowCaseAttribute), false).Length > 0).
                 ToArray();
 
-            ShowCase[] showCases = typesAttributed.Select(t => new ShowCase(t)).ToArray();
-            return showCases;
+            return typesAttributed.Select(t => new ShowCase(t)).ToArray();
         }
     }
 }

@@ -106,8 +106,7 @@ namespace obnoVik.Client.Workflow
         public BaseControl CreateInstance()
         {
             // Each call builds a new control; instances are not cached or shared between calls.
-            object o = _constructorInfo.Invoke(null);
-            return (BaseControl) o;
+            return (BaseControl) _constructorInfo.Invoke(null);
         }
 
         #endregion

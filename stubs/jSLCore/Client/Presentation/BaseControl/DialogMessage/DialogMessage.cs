@@ -56,8 +56,7 @@ namespace jSLCore.Client.Presentation.BaseControl.DialogMessage
     public enum QuestionBoxType
     {
         YesNo,
-        Yesno = YesNo,
-        Yesnocancel
+        YesNoCancel
     }
 
     public class QuestionBox : DialogControl
@@ -73,7 +72,7 @@ namespace jSLCore.Client.Presentation.BaseControl.DialogMessage
             var text = new TextBlock { Text = question, TextWrapping = TextWrapping.Wrap };
             panel.Children.Add(text);
             RegisterName("messageTxt", text);
-            if (type == QuestionBoxType.Yesnocancel)
+            if (type == QuestionBoxType.YesNoCancel)
             {
                 var cancel = new Button { Content = "Отмена", HorizontalAlignment = HorizontalAlignment.Right };
                 cancel.Click += (sender, e) => InvokeCancelSelected();
