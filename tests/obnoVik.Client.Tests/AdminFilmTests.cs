@@ -10,7 +10,7 @@ using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
-    /// <summary>The administrator's film jobs, done on a new film's detail as a person does them.</summary>
+    /// <summary>What the administrator does with a film, on a new film's detail, as a person does it.</summary>
     [Collection("Site")]
     public class AdminFilmTests : IDisposable
     {

@@ -13,8 +13,8 @@ using static obnoVik.Client.Tests.SiteFixture;
 namespace obnoVik.Client.Tests
 {
     /// <summary>
-    /// The film jobs (home page, search, film detail, player, rating, comments, purchase), done as a
-    /// person does them. Each test seeds its own films on the back end as the administrator.
+    /// The film screens (home page, search, film detail, player, rating, comments, purchase), used as a
+    /// person uses them. Each test seeds its own films on the back end as the administrator.
     /// </summary>
     [Collection("Site")]
     public class FilmTests

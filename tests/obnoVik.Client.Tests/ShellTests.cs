@@ -7,7 +7,7 @@ using static obnoVik.Client.Tests.SiteFixture;
 
 namespace obnoVik.Client.Tests
 {
-    /// <summary>The jobs of the shell, started as the host starts the program and done as a person does them.</summary>
+    /// <summary>The shell, started as the host starts the program and used as a person uses it.</summary>
     [Collection("Site")]
     public class ShellTests
     {
