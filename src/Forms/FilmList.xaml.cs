@@ -80,7 +80,7 @@ namespace obnoVik.Client.Forms
                         Films= new System.Collections.ObjectModel.ObservableCollection<MainService.Film>();
                         ShowNextPage(15);
                     },
-                txt.Value, ch.IsChecked, selectedGenreId);
+                txt.Value, onlyByName.IsChecked, selectedGenreId);
         }
 
         private void DontLoadAnythingElse()
@@ -115,7 +115,7 @@ namespace obnoVik.Client.Forms
             else
             {
                 // The last id of this slice is the trigger: when the grid loads the row for that
-                // film, genreName_Loaded asks for the following page, so paging follows scrolling.
+                // film, filmRow_Loaded asks for the following page, so paging follows scrolling.
                 lastIdToLoad = idsForSelect.ElementAt(idsForSelect.Count()-1);
             }
             // The cursor moves by the full page size, not by the ids actually taken, so it can
@@ -155,7 +155,7 @@ namespace obnoVik.Client.Forms
             set { grid.ItemsSource = value; }
         }
 
-        private void genreName_Loaded(object sender, RowLoadedEventArgs rowLoadedEventArgs)
+        private void filmRow_Loaded(object sender, RowLoadedEventArgs rowLoadedEventArgs)
         {
             if (rowLoadedEventArgs.DataElement != null)
             {

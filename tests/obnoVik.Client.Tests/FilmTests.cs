@@ -98,12 +98,12 @@ namespace obnoVik.Client.Tests
             screen.Press("searchTxt", Key.Enter);
             Assert.Contains("resultAbout: Найдено записей: 2\n", screen.Text);
 
-            screen.Click("ch");
+            screen.Click("onlyByName");
             screen.Click("searchButton");
             Assert.Contains("resultAbout: Найдено записей: 1\n", screen.Text);
             Assert.Contains("Пепелац над Плюком", screen.Text);
 
-            screen.Click("ch");
+            screen.Click("onlyByName");
             screen.Select("genreGrid", Row(screen, "Трагикомедия"));
             Assert.Contains("resultAbout: Найдено записей: 1\n", screen.Text);
             Assert.DoesNotContain("Пепелац над Плюком", screen.Text);
