@@ -206,8 +206,8 @@ namespace obnoVik.Client.Controls
             if(player.VideoPlaybackTrack!=null)
             {
                 // The bitrate is shown in Mbps. For example, 1,572,864 bps gives 1.5.
-                double d = player.VideoPlaybackTrack.Bitrate / (1024.0 * 1024.0);
-                bpsTxt.Text = "Качество воспроизведения: " + d.ToString("0.0") + "Mbps";
+                double mbps = player.VideoPlaybackTrack.Bitrate / (1024.0 * 1024.0);
+                bpsTxt.Text = "Качество воспроизведения: " + mbps.ToString("0.0") + "Mbps";
             }
         }
 

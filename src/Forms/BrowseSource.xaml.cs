@@ -31,8 +31,8 @@ namespace obnoVik.Client.Forms
             // and only its name is kept.
             fileList.ShowDialog(delegate(object o, object data)
                                   {
-                                      var fe = (FileEntry) data;
-                                      this.txt.Value = fe.Name;
+                                      var file = (FileEntry) data;
+                                      this.txt.Value = file.Name;
                                       // Validating again after the value is set in code lets the
                                       // binding rules update the OK state for the new name.
                                       Validate();
