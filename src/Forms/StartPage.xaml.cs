@@ -28,7 +28,6 @@ namespace obnoVik.Client.Forms
 	using System.Windows.Media.Animation;
 	using jSLCore.Client.Presentation.jBinding;
 	using jSLCore.Client.Presentation.jBinding.BaseConverters;
-	using System.Globalization;
 	using jSLCore.Client.Utility;
 	using obnoVik.Client.Workflow;
 
